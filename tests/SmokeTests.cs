@@ -1,0 +1,13 @@
+using Xunit;
+
+namespace VELVAVAN.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void Runs()
+        {
+            Assert.Equal(2, 1 + 1);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Builds the solution and runs every test under Xvfb and Mono; reruns (at most 3 times in all)
+# when an X connection was reset ("Could not open display").
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+export XDG_DATA_HOME="$(mktemp -d)"
+log="$(mktemp)"
+for try in 1 2 3; do
+    xvfb-run -a -s "-screen 0 1400x900x24" dotnet test tests/Tests.csproj "$@" 2>&1 | tee "$log"
+    status=${PIPESTATUS[0]}
+    grep -q "Could not open display" "$log" || break
+done
+exit $status
