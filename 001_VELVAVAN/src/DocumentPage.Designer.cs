@@ -10,7 +10,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using ExportToExcel;
 using System.Threading;
-using Spire.Xls;
 using System.Data;
 using Evrofen.Net.WinApp.VELVAVAN;
 using Evrofen.Net.WinApp.VELVAVAN.Model;
