@@ -1,0 +1,59 @@
+// Test harness: starts the desktop-service stand-in (stubs/DesktopService) in-process on a free loopback port.
+extern alias StandInService;
+
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Server = StandInService::DesktopService.Server;
+
+namespace VELVAVAN.Tests
+{
+    public sealed class StandIn : IDisposable
+    {
+        private readonly Server server;
+
+        public StandIn(string dataJson)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = "http://127.0.0.1:" + port;
+            UploadDir = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(UploadDir);
+            server = new Server(Url + "/", dataJson, UploadDir);
+            server.Start();
+        }
+
+        public string Url { get; }
+
+        public string UploadDir { get; }
+
+        /// <summary>
+        /// Data of one current account (paid a year ahead, every permission) with its GIB data and the
+        /// given clients and declarations (JSON arrays of the data file's shape).
+        /// </summary>
+        public static string Account(string userName, string password, string clients = "[]", string declarations = "[]")
+        {
+            return "{\"accounts\":[{\"userName\":\"" + userName + "\",\"password\":\"" + password + "\","
+                + "\"permissions\":[\"canUseAyarlar\",\"canUseBeyanname\",\"canUseEbeyanname\",\"canUseLuca\",\"canUseMesajlar\","
+                + "\"canUseMukellef\",\"canUseSGK\",\"canUseYonetimPaneli\"],\"domain\":\"test\",\"domainSchema\":\"https\","
+                + "\"paidUntil\":\"" + DateTime.Today.AddYears(1).ToString("yyyy-MM-dd") + "\",\"lastVersion\":\"1.0.0.0\","
+                + "\"gib\":{\"userName\":\"gib\",\"code\":\"kod\",\"password\":\"sifre\"},"
+                + "\"clients\":" + clients + ",\"declarations\":" + declarations + "}]}";
+        }
+
+        public void Dispose()
+        {
+            server.Stop();
+            try
+            {
+                Directory.Delete(UploadDir, true);
+            }
+            catch (IOException)
+            {
+            }
+        }
+    }
+}
