@@ -139,7 +139,7 @@ namespace DesktopService
         private JObject Answer(string path, string text)
         {
             Func<JObject, JObject> route;
-            Func<Account, JObject, JObject> accountRoute;
+            Func<Account, JObject, JObject> accountRoute = null;
             bool isOpen = routes.TryGetValue(path, out route);
             if (!isOpen && !accountRoutes.TryGetValue(path, out accountRoute))
                 return null;
@@ -148,7 +148,6 @@ namespace DesktopService
             {
                 if (isOpen)
                     return route(body);
-                accountRoutes.TryGetValue(path, out accountRoute);
                 string status;
                 Account account = SignIn(body, out status);
                 if (status != "OK")
@@ -162,15 +161,24 @@ namespace DesktopService
             string user = Str(body, "userName");
             string password = Str(body, "password");
             Account account = data.accounts.FirstOrDefault(a => a.userName == user && a.password == password);
-            if (account == null)
-                status = "UserNotFound";
-            else if (account.maintenance)
-                status = "ServiceUnderMaintenance";
-            else if (account.paidUntil.Date < DateTime.Today)
-                status = "ExpiredCredit";
-            else
-                status = "OK";
+            status = account == null ? "UserNotFound" : Status(account);
             return account;
+        }
+
+        private static string Status(Account account)
+        {
+            if (account.maintenance)
+                return "ServiceUnderMaintenance";
+            if (account.paidUntil.Date < DateTime.Today)
+                return "ExpiredCredit";
+            return "OK";
+        }
+
+        // The calls without the account's user stop, like the account calls, at an expired account or one under maintenance.
+        private static JObject Refusal(Account account)
+        {
+            string status = Status(account);
+            return status == "OK" ? null : Fail(StatusMessage(status));
         }
 
         private static string StatusMessage(string status)
@@ -293,6 +301,8 @@ namespace DesktopService
             Account account = data.accounts.FirstOrDefault(a => a.tickets.Contains(ticket));
             if (account == null)
                 return Fail("Geçersiz bilet.");
+            if (Refusal(account) != null)
+                return Refusal(account);
             string dir = Path.Combine(uploadDir, account.userName);
             Directory.CreateDirectory(dir);
             foreach (JToken file in (body["files"] as JArray) ?? new JArray())
@@ -305,6 +315,8 @@ namespace DesktopService
             Account account = data.accounts.FirstOrDefault(a => GibMatches(a, body));
             if (account == null)
                 return Fail("GİB kullanıcı bilgileri hatalı.");
+            if (Refusal(account) != null)
+                return Refusal(account);
             var files = new Dictionary<string, byte[]>();
             foreach (JToken key in (body["files"] as JArray) ?? new JArray())
             {
@@ -321,8 +333,11 @@ namespace DesktopService
 
         private JObject EBeyannameLogin(JObject body)
         {
-            if (!data.accounts.Any(a => GibMatches(a, body)))
+            Account account = data.accounts.FirstOrDefault(a => GibMatches(a, body));
+            if (account == null)
                 return Fail("Kullanıcı kodu, parola veya şifre hatalı.");
+            if (Refusal(account) != null)
+                return Refusal(account);
             return Ok(Guid.NewGuid().ToString("N"));
         }
 
@@ -331,15 +346,18 @@ namespace DesktopService
             Account account = data.accounts.FirstOrDefault(a => a.eBirlik != null && a.eBirlik.tc == Str(body, "tc") && a.eBirlik.password == Str(body, "password"));
             if (account == null)
                 return Fail("T.C. kimlik numarası veya şifre hatalı.");
+            if (Refusal(account) != null)
+                return Refusal(account);
             string address = account.eBirlik.address ?? "";
             return Ok(address + (address.Contains("?") ? "&" : "?") + "token=" + Guid.NewGuid().ToString("N"));
         }
 
         private JObject IvdInvoices(JObject body)
         {
-            Client client = FindClient(body, true, true);
+            JObject refusal;
+            Client client = FindClient(body, true, out refusal);
             if (client == null)
-                return Fail("e-Bildirge kullanıcı bilgileri hatalı.");
+                return refusal;
             DateTime from = Date(body, "faturaBas"), to = Date(body, "faturaSon");
             var invoices = client.incomingInvoices.Where(i => InRange(i.date, from, to)).ToList();
             var answer = new JObject { ["invoiceTableByte"] = null, ["zipFile"] = null };
@@ -357,9 +375,10 @@ namespace DesktopService
 
         private JObject EportalInvoices(JObject body)
         {
-            Client client = FindClient(body, false, true);
+            JObject refusal;
+            Client client = FindClient(body, false, out refusal);
             if (client == null)
-                return Fail("e-Bildirge kullanıcı bilgileri hatalı.");
+                return refusal;
             DateTime from = Date(body, "faturaBas"), to = Date(body, "faturaSon");
             var zips = new JArray();
             foreach (OutgoingInvoice i in client.outgoingInvoices.Where(i => InRange(i.date, from, to)))
@@ -378,9 +397,10 @@ namespace DesktopService
 
         private JObject Notifications(JObject body)
         {
-            Client client = FindClient(body, true, true);
+            JObject refusal;
+            Client client = FindClient(body, true, out refusal);
             if (client == null)
-                return Fail("e-Bildirge kullanıcı bilgileri hatalı.");
+                return refusal;
             DateTime from = Date(body, "faturaBas"), to = Date(body, "faturaSon");
             var kinds = ((body["bakanlikTurs"] as JArray) ?? new JArray()).Select(t => (string)t).ToList();
             var found = client.notifications.Where(n => kinds.Contains(n.institution) && InRange(n.date, from, to)).ToList();
@@ -404,14 +424,25 @@ namespace DesktopService
             return Result(true, found.Count + " tebligat bulundu.", answer, null);
         }
 
-        // The client with the request's tax no and plain-text e-bildirge values, among all accounts.
-        private Client FindClient(JObject body, bool checkParola, bool checkSifre)
+        // The client with the request's tax no and plain-text e-bildirge values, among all accounts; null with
+        // the answer to give when there is none or its account is refused.
+        private Client FindClient(JObject body, bool checkParola, out JObject refusal)
         {
             string taxNo = Str(body, "tcVergiNo");
-            return data.accounts.SelectMany(a => a.clients).FirstOrDefault(c => c.taxNo == taxNo && c.ebildirge != null
-                && c.ebildirge.kullaniciKodu == Str(body, "ebildirgeKullaniciKodu")
-                && (!checkParola || c.ebildirge.parola == Str(body, "ebildirgeParola"))
-                && (!checkSifre || c.ebildirge.sifre == Str(body, "ebildirgeSifre")));
+            foreach (Account account in data.accounts)
+            {
+                Client client = account.clients.FirstOrDefault(c => c.taxNo == taxNo && c.ebildirge != null
+                    && c.ebildirge.kullaniciKodu == Str(body, "ebildirgeKullaniciKodu")
+                    && (!checkParola || c.ebildirge.parola == Str(body, "ebildirgeParola"))
+                    && c.ebildirge.sifre == Str(body, "ebildirgeSifre"));
+                if (client != null)
+                {
+                    refusal = Refusal(account);
+                    return refusal == null ? client : null;
+                }
+            }
+            refusal = Fail("e-Bildirge kullanıcı bilgileri hatalı.");
+            return null;
         }
 
         private static bool GibMatches(Account account, JObject body)
