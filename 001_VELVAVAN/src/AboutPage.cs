@@ -2,11 +2,8 @@ using System;
 using VELVAVAN.Controls;
 using Evrofen.Net.Windows.Controls;
 using Evrofen.Net.Windows;
-using VELVAVAN.Classes;
-using VELVAVAN.Modals;
 using System.Windows.Forms;
 using System.Drawing;
-using VELVAVAN.Models;
 using VELVAVAN.Properties;
 namespace VELVAVAN
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VELVAVAN.Models;
 using VELVAVAN.Pages;
 using Evrofen.Net.WinApp.VELVAVAN.Model.EAPortal;
 

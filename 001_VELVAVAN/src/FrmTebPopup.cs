@@ -3,7 +3,6 @@ using Evrofen.Net.WinApp.VELVAVAN;
 using Evrofen.Net.WinApp.VELVAVAN.Model;
 using Evrofen.Net.WinApp.VELVAVAN.Model.Tebligat;
 using Evrofen.Net.Windows.Controls;
-using Evrofen.Net.Windows.Helpers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using VELVAVAN.Forms;
 using Evrofen.Net.Windows;
 using System;
 using System.Diagnostics;
