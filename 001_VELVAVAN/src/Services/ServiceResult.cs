@@ -1,0 +1,8 @@
+namespace Evrofen.Net.WinApp.VELVAVAN.Services
+{
+    public enum ServiceResult
+    {
+        Successful,
+        Error
+    }
+}
