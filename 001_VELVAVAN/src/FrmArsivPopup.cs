@@ -164,7 +164,7 @@ namespace VELVAVAN
                                     faturaSon = dateSon,
                                 });
                                 byte[] jsonUTF8 = Encoding.UTF8.GetBytes(request_json);
-                                string response_txt = RequestHandler.PostHttpRequestJson("https://desktopservice.example//api/ivd/v2/invoices", jsonUTF8);
+                                string response_txt = RequestHandler.PostHttpRequestJson(Properties.Settings.Default.ServiceUrl + "//api/ivd/v2/invoices", jsonUTF8);
                                 if (!string.IsNullOrEmpty(response_txt))
                                     result = JsonConvert.DeserializeObject<ResultModel>(response_txt);
                                 else
@@ -275,7 +275,7 @@ namespace VELVAVAN
                             byte[] jsonUTF8 = Encoding.UTF8.GetBytes(request_json);
                             try
                             {
-                                string response_txt = RequestHandler.PostHttpRequestJson("https://desktopservice.example//api/eportal/v2/invoices", jsonUTF8);
+                                string response_txt = RequestHandler.PostHttpRequestJson(Properties.Settings.Default.ServiceUrl + "//api/eportal/v2/invoices", jsonUTF8);
                                 if (!string.IsNullOrEmpty(response_txt))
                                     result = JsonConvert.DeserializeObject<ResultModel>(response_txt);
                                 else

@@ -185,7 +185,7 @@ namespace VELVAVAN
                              {
                                  var requestJson = JsonConvert.SerializeObject(teb);
                                  byte[] data = Encoding.UTF8.GetBytes(requestJson);
-                                 string response = RequestHandler.PostHttpRequestJson("https://desktopservice.example//api/teb/v1/list", data);
+                                 string response = RequestHandler.PostHttpRequestJson(Properties.Settings.Default.ServiceUrl + "//api/teb/v1/list", data);
                                  // An empty response is treated like a failed call.
                                  if (!String.IsNullOrEmpty(response))
                                  {
