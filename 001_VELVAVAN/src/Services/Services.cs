@@ -101,7 +101,9 @@ namespace Evrofen.Net.ServiceApp.GIB
             try
             {
                 JObject data = (JObject)result.Data;
-                if (!Enum.TryParse((string)data["status"], out status) || status != ServiceStatus.OK)
+                if (!Enum.TryParse((string)data["status"], out status))
+                    return ServiceStatus.ServerNotFound;
+                if (status != ServiceStatus.OK)
                     return status;
                 UserName = (string)data["userName"];
                 Password = password;
