@@ -85,7 +85,7 @@ namespace VELVAVAN {
 
         public void DataUpdated(ServiceResult sr) {
             try {
-                if (sr != ServiceResult.Successful) {
+                if (sr == ServiceResult.Successful) {
                     int mCount = 0;
                     int taxpCount = 0;
                     // Rows whose FirmaId is "0" count as clients and all other rows count as
