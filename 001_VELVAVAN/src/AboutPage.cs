@@ -153,7 +153,10 @@ namespace VELVAVAN
             {
                 // Ratios are taken against the previous size, not the designer size, so each
                 // resize scales from the current layout. For example, a width going from 1140 to
-                // 1368 gives 1.2.
+                // 1368 gives 1.2. A resize before the constructor has recorded the first size has
+                // no previous size.
+                if (firstWidth == 0)
+                    return;
                 float newx = (this.Size.Width / firstWidth);
                 float newy = (this.Size.Height / firstHeight);
                 SizeF s = new SizeF(newx, newy);

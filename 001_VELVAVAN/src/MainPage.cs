@@ -277,8 +277,10 @@ namespace VELVAVAN {
         private void MainPage_SizeChanged(object sender, EventArgs e) {
             try {
                 // This is the ratio to the previous size. For example, going from 1140 to 1368
-                // wide gives an x_perc of 1.2. Float division by a zero previous size yields
-                // infinity or NaN rather than an exception.
+                // wide gives an x_perc of 1.2. A resize before the constructor has recorded the
+                // first size (the font scaling inside InitializeComponent) has no previous size.
+                if (firstWidth == 0)
+                    return;
                 float x_perc = (float)this.Size.Width / (float)firstWidth;
                 float y_perc = (float)this.Size.Height / (float)firstHeight;
 

@@ -728,6 +728,9 @@ namespace VELVAVAN
         {
             try
             {
+                // A resize before the constructor has recorded the first size has no previous size.
+                if (firstWidth == 0)
+                    return;
                 float fx = this.Size.Width / firstWidth;
                 float fy = this.Size.Height / firstHeight;
                 SizeF f = new SizeF(fx, fy);
