@@ -29,12 +29,12 @@ namespace VELVAVAN.Pages
             txtCode = new TextBox();
             txtCode.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             txtCode.Font = new Font("Calibri", 12F);
-            txtCode.Location = new Point(130, 680);
+            txtCode.Location = new Point(150, 680);
             txtCode.Name = "txtCode";
             txtCode.Size = new Size(160, 27);
-            btnDownload = CreateButton("Seçili Müşteri İçin İndir", new Point(310, 672));
+            btnDownload = CreateButton("Seçili Müşteri İçin İndir", new Point(330, 672));
             btnDownload.Click += btnDownload_Click;
-            btnDownloadAll = CreateButton("Tüm Müşteriler İçin İndir", new Point(560, 672));
+            btnDownloadAll = CreateButton("Tüm Müşteriler İçin İndir", new Point(580, 672));
             btnDownloadAll.Click += btnDownloadAll_Click;
             Controls.Add(lblCode);
             Controls.Add(txtCode);
