@@ -173,7 +173,9 @@ namespace VELVAVAN.Tests
             alfa["sgkDocuments"] = new JArray(Document(Year, Month, "th", "1"));
             if (!sgk)
                 alfa.Remove("sgk");
-            using (App app = Start(new[] { alfa }, a => a["permissions"] = new JArray(message.StartsWith("Bu") ? "canUseMukellef" : "canUseSGK")))
+            // The permission message's case is the account without canUseSGK.
+            bool permitted = !message.StartsWith("Bu işlemi");
+            using (App app = Start(new[] { alfa }, a => a["permissions"] = new JArray(permitted ? "canUseSGK" : "canUseMukellef")))
             {
                 Click(app, button, selected, code);
                 Assert.Equal(new[] { message }, app.Ui.Messages);
