@@ -74,7 +74,12 @@ namespace VELVAVAN.Pages
         {
             foreach (ListViewItem item in listTaxPayer.Items)
             {
-                if (item.Text == mukellef.Id)
+                if (item.Text != mukellef.Id)
+                    continue;
+                // The list's rows carry four columns; the answer's comes with the first answer.
+                if (item.SubItems.Count < 5)
+                    item.SubItems.Add(message);
+                else
                     item.SubItems[4].Text = message;
             }
         }
