@@ -97,7 +97,16 @@ namespace Evrofen.Net.Windows.Controls
             using (Brush fore = new SolidBrush(selected ? SystemColors.HighlightText : ForeColor))
             {
                 e.Graphics.FillRectangle(back, e.Bounds);
-                DrawCell(e.Graphics, e.SubItem.Text, Font, fore, e.Bounds, e.Header.TextAlign);
+                Rectangle bounds = e.Bounds;
+                // With CheckBoxes the first cell starts with the item's check, as the list's own drawing would.
+                if (CheckBoxes && e.ColumnIndex == 0)
+                {
+                    CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(bounds.Left + 4, bounds.Top + (bounds.Height - 13) / 2),
+                        e.Item.Checked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal
+                            : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                    bounds = new Rectangle(bounds.Left + 20, bounds.Top, bounds.Width - 20, bounds.Height);
+                }
+                DrawCell(e.Graphics, e.SubItem.Text, Font, fore, bounds, e.Header.TextAlign);
             }
         }
 
