@@ -122,6 +122,7 @@ namespace VELVAVAN
                     return false;
                 }
                 VELVAVAN.Properties.Settings.Default.RememberUpdate = MessageBox.Show("Güncellemeyi bir sonraki açılışta tekrar hatırlamamızı iste misiniz?", "Güncelleme", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+                VELVAVAN.Properties.Settings.Default.UpdateVersion = ParentForm.Service.LastProgramVersion;
                 VELVAVAN.Properties.Settings.Default.Save();
             }
             return false;
