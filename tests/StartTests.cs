@@ -222,6 +222,8 @@ namespace VELVAVAN.Tests
                 Assert.Equal("1 ŞUBE", Ui.Field<FlatStyleLabel>(page, "lblSubeCount").Text);
                 Assert.Equal(35, Ui.Field<ProgressBar>(page, "circularProgressBar1").Value);
                 Assert.Equal("4", Ui.Field<FlatStyleLabel>(page, "lblMessageCount").Text);
+                // Shown: the tile that holds the counts keeps its size.
+                Assert.InRange(Ui.Field<Control>(page, "flatStylePanel25").Width, 200, page.Width);
             }
         }
 

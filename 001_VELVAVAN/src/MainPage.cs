@@ -276,9 +276,16 @@ namespace VELVAVAN {
 
         private void MainPage_SizeChanged(object sender, EventArgs e) {
             try {
+                // The font autoscale inside InitializeComponent resizes the page and scales its
+                // tiles before the constructor reads the baseline; dividing by that zero would
+                // scale every tile to infinity. Only the header and footer follow the width.
+                if (firstWidth == 0) {
+                    this.pageFooter1.Width = this.Width;
+                    this.pageHeader1.Width = this.Width;
+                    return;
+                }
                 // This is the ratio to the previous size. For example, going from 1140 to 1368
-                // wide gives an x_perc of 1.2. Float division by a zero previous size yields
-                // infinity or NaN rather than an exception.
+                // wide gives an x_perc of 1.2.
                 float x_perc = (float)this.Size.Width / (float)firstWidth;
                 float y_perc = (float)this.Size.Height / (float)firstHeight;
 
