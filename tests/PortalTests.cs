@@ -93,6 +93,8 @@ namespace VELVAVAN.Tests
             {
                 Click(app.Page, "btnSettings");
                 SettingsPage page = Assert.IsType<SettingsPage>(app.Page);
+                // Shown: the panel of the GIB data keeps its size.
+                Assert.InRange(Ui.Field<Control>(page, "panelGib").Width, 200, page.Width);
                 Type(page, "txtGibUserName", "gib2", "txtGibCode", "kod2", "txtGibSifre", "sifre2",
                     "txtLucaUye", "123", "txtLucaUserName", "luca", "txtLucaPassword", "lp",
                     "txtEBirlikTc", "12345678901", "txtEBirlikPassword", "eb");
@@ -196,6 +198,7 @@ namespace VELVAVAN.Tests
             {
                 Click(Ui.Field<PageHeader>(app.Page, "pageHeader1"), "btn_hakkinda");
                 AboutPage page = Assert.IsType<AboutPage>(app.Page);
+                Assert.InRange(page.lblUser.Width, 50, page.Width);
                 Assert.Equal(new[] { "ali", "test", app.Form.Service.CurrentVersion },
                     new[] { page.lblUser.Text, page.lblWeb.Text, page.lblVersion.Text });
 

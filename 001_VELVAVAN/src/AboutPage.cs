@@ -151,6 +151,15 @@ namespace VELVAVAN
         {
             try
             {
+                // The font autoscale inside InitializeComponent resizes the page before the
+                // constructor reads the baseline; dividing by that zero would scale every control
+                // to infinity. Only the header and footer follow the width.
+                if (firstWidth == 0)
+                {
+                    this.pageFooter1.Width = this.Width;
+                    this.pageHeader1.Width = this.Width;
+                    return;
+                }
                 // Ratios are taken against the previous size, not the designer size, so each
                 // resize scales from the current layout. For example, a width going from 1140 to
                 // 1368 gives 1.2.

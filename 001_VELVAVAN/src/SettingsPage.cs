@@ -728,6 +728,15 @@ namespace VELVAVAN
         {
             try
             {
+                // The font autoscale inside InitializeComponent resizes the page before the
+                // constructor reads the baseline; dividing by that zero would scale every control
+                // to infinity. Only the header and footer follow the width.
+                if (firstWidth == 0)
+                {
+                    pageFooter1.Width = this.Width;
+                    pageHeader1.Width = this.Width;
+                    return;
+                }
                 float fx = this.Size.Width / firstWidth;
                 float fy = this.Size.Height / firstHeight;
                 SizeF f = new SizeF(fx, fy);
