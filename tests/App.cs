@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using VELVAVAN.Properties;
 
@@ -29,6 +30,7 @@ namespace VELVAVAN.Tests
             string stubs = Path.Combine(Root, "stubs", "bin");
             if (!path.StartsWith(stubs))
                 Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
+            PostsToThisThread();
             Application.ThreadException += OnThreadException;
             Form = new MainForm();
             if (licensed)
@@ -76,6 +78,23 @@ namespace VELVAVAN.Tests
             SignIn(user, password);
             Ui.Until(() => Page is MainPage && Form.Service.TaxPayerList != null && !Ui.Field<bool>(Page, "firstLoad"));
             return (MainPage)Page;
+        }
+
+        /// <summary>
+        /// Mono's WinForms synchronization context posts through one control, made on the first thread
+        /// that used it; xunit runs a test after an awaiting one on another thread, where the posts (the
+        /// sign-in's answer) would never arrive. It is made again on this thread.
+        /// </summary>
+        private static void PostsToThisThread()
+        {
+            FieldInfo field = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
+            Control control = (Control)field.GetValue(null);
+            if (control != null && control.InvokeRequired)
+            {
+                control = new Control();
+                control.CreateControl();
+                field.SetValue(null, control);
+            }
         }
 
         private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
