@@ -165,7 +165,6 @@ namespace VELVAVAN.Tests
             App app = new App(StandIn.Account("ali", "pw", Clients, declarations));
             try
             {
-                OwnTheUiContext();
                 app.Main("ali", "pw");
             }
             catch (Exception)
@@ -178,19 +177,6 @@ namespace VELVAVAN.Tests
             app.Form.Service.GIBPassword = "sifre";
             app.Form.Service.TempDir = "\\Temp-" + Guid.NewGuid().ToString("N");
             return app;
-        }
-
-        // Mono posts every WindowsFormsSynchronizationContext callback to one control, made on the first
-        // thread that used WinForms; after an async test xunit may go on on another thread, whose loop
-        // alone Ui.Until pumps.
-        private static void OwnTheUiContext()
-        {
-            FieldInfo field = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
-            if (!((Control)field.GetValue(null)).InvokeRequired)
-                return;
-            Control control = new Control();
-            control.CreateControl();
-            field.SetValue(null, control);
         }
 
         private static DocumentPage OpenDocuments(App app)
