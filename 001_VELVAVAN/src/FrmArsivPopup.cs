@@ -64,7 +64,7 @@ namespace VELVAVAN
             {
                 // Newest year first. Binding it selects that year, which raises
                 // SelectedIndexChanged and fills the month box.
-                var years = MonthModel.GetYears().ToList().OrderByDescending(x => x.value);
+                var years = MonthModel.GetYears().OrderByDescending(x => x.value).ToList();
                 BindingSource bs = new BindingSource(years, null);
                 cmbYear.DataSource = bs;
                 cmbYear.DisplayMember = "text";

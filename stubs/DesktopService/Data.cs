@@ -114,6 +114,8 @@ namespace DesktopService
         public string unvan;
         public string vkn;
         public string no;
+        // The e-invoice's ETTN (a GUID); when the data gives none, one derived from the invoice number.
+        public string ettn;
         public DateTime date;
         public decimal total;
         public decimal taxes;
@@ -127,6 +129,8 @@ namespace DesktopService
         public string recipient;
         public DateTime date;
         public string number;
+        // As IncomingInvoice.ettn.
+        public string ettn;
         public bool approved;
         public string content;
     }

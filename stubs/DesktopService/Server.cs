@@ -368,7 +368,7 @@ namespace DesktopService
                 foreach (IncomingInvoice i in invoices)
                     table.Rows.Add(i.unvan, i.vkn, i.no, Day(i.date), Amount(i.total), Amount(i.taxes), Amount(i.payable), i.currency);
                 answer["invoiceTableByte"] = PackTable(table);
-                answer["zipFile"] = PackFiles(invoices.ToDictionary(i => i.no + ".pdf", i => Pdf(i.content)));
+                answer["zipFile"] = PackFiles(invoices.ToDictionary(i => Ettn(i.ettn, i.no) + ".pdf", i => Pdf(i.content)));
             }
             return Result(true, invoices.Count + " fatura bulundu.", answer, null);
         }
@@ -389,7 +389,7 @@ namespace DesktopService
                     ["faturaTarihi"] = Day(i.date),
                     ["belgeNumarasi"] = i.number,
                     ["onayDurumu"] = i.approved ? "Onaylandı" : "Onaylanmadı",
-                    ["zipFile"] = PackFiles(new Dictionary<string, byte[]> { [i.number + ".pdf"] = Pdf(i.content) }),
+                    ["zipFile"] = PackFiles(new Dictionary<string, byte[]> { [Ettn(i.ettn, i.number) + ".pdf"] = Pdf(i.content) }),
                 });
             }
             return Result(true, zips.Count + " fatura bulundu.", new JObject { ["Zips"] = zips }, null);
@@ -472,9 +472,21 @@ namespace DesktopService
             return day.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
         }
 
+        // As a Turkish portal writes it ("1234,50"): the program reads the amounts in the current culture of its
+        // users' machines.
         private static string Amount(decimal amount)
         {
-            return amount.ToString("0.00", CultureInfo.InvariantCulture);
+            return amount.ToString("0.00", CultureInfo.GetCultureInfo("tr-TR"));
+        }
+
+        // The document entries are named by ETTN, whose first characters tell invoices apart; without one in the
+        // data, the same number always gives the same GUID.
+        private static string Ettn(string ettn, string number)
+        {
+            if (!string.IsNullOrEmpty(ettn))
+                return ettn;
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(number ?? ""))).ToString().ToUpperInvariant();
         }
 
         // A document's text stands for its PDF.

@@ -74,7 +74,12 @@ namespace VELVAVAN.Pages
         {
             foreach (ListViewItem item in listTaxPayer.Items)
             {
-                if (item.Text == mukellef.Id)
+                // The list's rows come with four cells; the answer's cell is added at the first answer.
+                if (item.Text != mukellef.Id)
+                    continue;
+                if (item.SubItems.Count < 5)
+                    item.SubItems.Add(message);
+                else
                     item.SubItems[4].Text = message;
             }
         }
