@@ -16,6 +16,8 @@ trap "kill $! 2>/dev/null" EXIT
 perl -0pi -e "s|(name=\"ServiceUrl\"[^>]*>\s*<value>)[^<]*|\${1}http://127.0.0.1:$port|" "$bin/VELVAVAN.exe.config"
 export PATH="$root/stubs/bin:$PATH"
 export MONO_IOMAP=all
+# The program is written for Turkish users: amounts, dates and upper case follow tr-TR.
+export LANG=tr_TR.UTF-8
 cd "$bin"
 if [ -n "$DISPLAY" ]; then
     mono VELVAVAN.exe

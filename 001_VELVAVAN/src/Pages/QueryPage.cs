@@ -23,19 +23,8 @@ namespace VELVAVAN.Pages
             listTaxPayer.Columns[1].Width -= 300;
             listTaxPayer.Columns.Add("Sonuç", 300);
             listTaxPayer.Height -= 60;
-            btnQuery = new Evrofen.Net.Windows.Controls.FlatStyleButton();
-            btnQuery.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            btnQuery.ApplySameColorWithBorder = true;
-            btnQuery.BackColor = Color.FromArgb(237, 25, 70);
-            btnQuery.Cursor = Cursors.Hand;
-            btnQuery.FlatStyle = FlatStyle.Flat;
-            btnQuery.Font = new Font("Calibri", 12F);
-            btnQuery.ForeColor = Color.White;
-            btnQuery.Location = new Point(455, 672);
+            btnQuery = CreateButton("Seçili Müşterileri Sorgula", new Point(455, 672));
             btnQuery.Name = "btnQuery";
-            btnQuery.Size = new Size(230, 42);
-            btnQuery.Text = "Seçili Müşterileri Sorgula";
-            btnQuery.UseVisualStyleBackColor = false;
             btnQuery.Click += btnQuery_Click;
             Controls.Add(btnQuery);
         }

@@ -65,22 +65,5 @@ namespace VELVAVAN.Pages
         {
             ParentForm.SgkDownload();
         }
-
-        private static Evrofen.Net.Windows.Controls.FlatStyleButton CreateButton(string text, Point location)
-        {
-            var button = new Evrofen.Net.Windows.Controls.FlatStyleButton();
-            button.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            button.ApplySameColorWithBorder = true;
-            button.BackColor = Color.FromArgb(237, 25, 70);
-            button.Cursor = Cursors.Hand;
-            button.FlatStyle = FlatStyle.Flat;
-            button.Font = new Font("Calibri", 12F);
-            button.ForeColor = Color.White;
-            button.Location = location;
-            button.Size = new Size(230, 42);
-            button.Text = text;
-            button.UseVisualStyleBackColor = false;
-            return button;
-        }
     }
 }
