@@ -108,13 +108,11 @@ namespace VELVAVAN.Pages
             listTaxPayer.Title = "Müşteri Listesi";
             listTaxPayer.UseCompatibleStateImageBehavior = false;
             listTaxPayer.View = View.Details;
-            pageFooter1.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            pageFooter1.Location = new Point(0, 729);
+            pageFooter1.Dock = DockStyle.Bottom;
             pageFooter1.Margin = new Padding(0);
             pageFooter1.Name = "pageFooter1";
             pageFooter1.Size = new Size(1140, 42);
-            pageHeader1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            pageHeader1.Location = new Point(0, 0);
+            pageHeader1.Dock = DockStyle.Top;
             pageHeader1.Name = "pageHeader1";
             pageHeader1.Size = new Size(1140, 119);
             AutoScaleDimensions = new SizeF(6F, 13F);
