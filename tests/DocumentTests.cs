@@ -32,7 +32,6 @@ namespace VELVAVAN.Tests
             {""id"":""1003"",""accrualId"":""2003"",""taxNo"":""2222222222"",""companyName"":""Alfa Şube"",""taxOffice"":""Üsküdar"",
              ""docType"":""KDV2"",""season"":""10/2023-10/2023"",""status"":""Hatalı"",""declaration"":""B3""}]";
 
-        private const string NoPrinter = "No printers are installed.";
 
         [Theory]
         [InlineData(true)]
@@ -187,22 +186,21 @@ namespace VELVAVAN.Tests
             return page;
         }
 
-        // Under Mono with no printer the page setup says so and returns; the preview opens on the list's
-        // document, says so again once shown and draws no page.
+        // The page setup and the preview run on the printer that .ci/run installs (CUPS-PDF): the page
+        // setup is closed as it is, and the preview draws every row of the list through its document.
         private static void AssertPreview(App app, FlatStyleList list, Button print)
         {
             PrintDocument shown = null;
+            Type pageSetup = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+            Action<Form> close = f => f.Close();
+            app.Ui.GetType().GetMethod("On").MakeGenericMethod(pageSetup).Invoke(app.Ui, new object[] { close });
             app.Ui.On<PrintPreviewDialog>(f =>
             {
                 shown = f.Document;
-                // Closed once the preview's own message box has come and gone (or after 15 s): closing it
-                // from inside that box's loop hangs Mono.
-                var watch = System.Diagnostics.Stopwatch.StartNew();
                 var timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    if (watch.ElapsedMilliseconds < 15000 && (app.Ui.Messages.Length < 2
-                        || Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm")))
+                    if (Ui.Field<int>(list, "_nextPrintRow") < list.Items.Count)
                         return;
                     timer.Dispose();
                     f.Close();
@@ -212,8 +210,8 @@ namespace VELVAVAN.Tests
             print.PerformClick();
 
             Assert.Same(Ui.Field<PrintDocument>(list, "_document"), shown);
-            Assert.Equal(new[] { NoPrinter, NoPrinter }, app.Ui.Messages);
-            Assert.Equal(0, Ui.Field<int>(list, "_nextPrintRow"));
+            Assert.Equal(list.Items.Count, Ui.Field<int>(list, "_nextPrintRow"));
+            Assert.Empty(app.Ui.Messages);
             Assert.Empty(app.Errors);
         }
 

@@ -3,6 +3,8 @@
 # when an X connection was reset ("Could not open display").
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+# The print previews need the CUPS scheduler (.ci/run installs it with its PDF printer).
+pgrep -x cupsd >/dev/null || ! command -v cupsd >/dev/null || cupsd
 export XDG_DATA_HOME="$(mktemp -d)"
 log="$(mktemp)"
 for try in 1 2 3; do
