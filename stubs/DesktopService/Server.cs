@@ -1,4 +1,5 @@
-// Stand-in for the maker's desktop service: the HTTP side of /work/notes/PROTOCOL.md, answering from the data file.
+// Stand-in for the maker's desktop service: every path the program posts to (Services, HttpService,
+// RequestReader and the popups), answered from the data file; uploads stored under the upload folder.
 using System;
 using System.Collections.Generic;
 using System.Data;
