@@ -86,6 +86,29 @@ namespace VELVAVAN.Tests
         }
 
         [Fact]
+        public void FittedCellsShrinkTheirTextWithTheColumns()
+        {
+            // The inked columns of a centred number printed on a page as wide as its column, then half as wide.
+            int[][] ink = new[] { 100, 50 }.Select(width =>
+            {
+                using (FlatStyleList list = new FlatStyleList { FitToPage = true })
+                using (Bitmap page = new Bitmap(200, 100))
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    list.Columns.Add("No", 100, HorizontalAlignment.Center);
+                    list.Items.Add("3344556677");
+                    list.PrintRows(g, new Rectangle(0, 0, width, 100), 0);
+                    return Enumerable.Range(0, 200).Where(x => Enumerable.Range(20, 20).Any(y => page.GetPixel(x, y).R < 128)).ToArray();
+                }
+            }).ToArray();
+            // Half as wide and still whole: clear of both ends of the 50 px cell, not cut to it.
+            Assert.InRange(ink[1].First(), 1, 24);
+            Assert.InRange(ink[1].Last(), 25, 48);
+            Assert.True(ink[1].Last() - ink[1].First() < 0.6 * (ink[0].Last() - ink[0].First()));
+        }
+
+        [Fact]
         public void RowsThatDoNotFitGoOnTheNextPage()
         {
             using (FlatStyleList list = List(20))

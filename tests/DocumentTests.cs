@@ -140,6 +140,10 @@ namespace VELVAVAN.Tests
                     return;
                 }
                 Assert.IsType<TaxPayerPage>(app.Page);
+                // Laid out on the first visit: the footer along the bottom, below the header.
+                Control footer = Ui.Field<Control>(app.Page, "pageFooter1");
+                Assert.Equal(new[] { app.Page.Width, app.Page.Height }, new[] { footer.Width, footer.Bottom });
+                Assert.True(footer.Top > Ui.Field<Control>(app.Page, "pageHeader1").Bottom);
                 Assert.Equal(new[] { "1111111111|Alfa|Kadıköy|Müşteri", "2222222222|Alfa Şube|Üsküdar|Şube" },
                     Rows(Ui.Field<FlatStyleList>(app.Page, "listTaxPayer")));
             }
@@ -187,20 +191,25 @@ namespace VELVAVAN.Tests
         }
 
         // The page setup and the preview run on the printer that .ci/run installs (CUPS-PDF): the page
-        // setup is closed as it is, and the preview draws every row of the list through its document.
+        // setup is closed as it is, and each of two previews in a row draws every row of the list through
+        // its document before it is closed (or after 5 s).
         private static void AssertPreview(App app, FlatStyleList list, Button print)
         {
-            PrintDocument shown = null;
+            PrintDocument document = Ui.Field<PrintDocument>(list, "_document");
+            var shown = new System.Collections.Generic.List<PrintDocument>();
+            int drawn = 0;
+            document.EndPrint += (s, e) => drawn += Ui.Field<int>(list, "_nextPrintRow");
             Type pageSetup = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
             Action<Form> close = f => f.Close();
             app.Ui.GetType().GetMethod("On").MakeGenericMethod(pageSetup).Invoke(app.Ui, new object[] { close });
             app.Ui.On<PrintPreviewDialog>(f =>
             {
-                shown = f.Document;
+                shown.Add(f.Document);
+                int ticks = 0;
                 var timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    if (Ui.Field<int>(list, "_nextPrintRow") < list.Items.Count)
+                    if (drawn < shown.Count * list.Items.Count && ++ticks < 100)
                         return;
                     timer.Dispose();
                     f.Close();
@@ -208,9 +217,10 @@ namespace VELVAVAN.Tests
                 timer.Start();
             });
             print.PerformClick();
+            print.PerformClick();
 
-            Assert.Same(Ui.Field<PrintDocument>(list, "_document"), shown);
-            Assert.Equal(list.Items.Count, Ui.Field<int>(list, "_nextPrintRow"));
+            Assert.Equal(new[] { document, document }, shown);
+            Assert.Equal(2 * list.Items.Count, drawn);
             Assert.Empty(app.Ui.Messages);
             Assert.Empty(app.Errors);
         }

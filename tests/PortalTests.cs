@@ -186,7 +186,7 @@ namespace VELVAVAN.Tests
                 Assert.Equal(new[] { "ali", "test", app.Form.Service.CurrentVersion },
                     new[] { page.lblUser.Text, page.lblWeb.Text, page.lblVersion.Text });
 
-                page.btnUpdate_Click(null, EventArgs.Empty);
+                Click(page, "btnUpdate");
                 Click(page, "flatStyleLabel10");
                 Assert.Equal(new[] { "https://product.example/kurulum.exe", "https://www.product.example" }, Opened(app, 2));
                 Assert.Equal(new[] { "Dosya indirilmeye başladı. Lütfen indirme tamamlandıktan sonra programı kapatıp kurulumu yapınız" },
@@ -214,7 +214,7 @@ namespace VELVAVAN.Tests
                 Environment.SetEnvironmentVariable("PATH", string.Join(":", path.Split(':').Skip(1)));
                 try
                 {
-                    ((AboutPage)app.Page).btnUpdate_Click(null, EventArgs.Empty);
+                    Click(app.Page, "btnUpdate");
                 }
                 finally
                 {
@@ -292,9 +292,16 @@ namespace VELVAVAN.Tests
                 Click(app.Page, "ItemBirlik");
                 Assert.Equal(new[] { Missing, Missing }, app.Ui.Messages);
 
+                Settings.Default.EBirlikPassword = "yanlis";
+                Click(app.Page, "btnEBirlik");
+                Click(app.Page, "ItemBirlik");
+                string wrong = "T.C. kimlik numarası veya şifre hatalı.";
+                Assert.Equal(new[] { Missing, Missing, wrong, wrong }, app.Ui.Messages);
+                Assert.Empty(app.OpenedAddresses);
+
                 Settings.Default.EBirlikPassword = "eb";
                 BothOpen(app, "btnEBirlik", "ItemBirlik", "^https://ebirlik.example/giris\\?token=[0-9a-f]{32}$");
-                Assert.Equal(2, app.Ui.Messages.Length);
+                Assert.Equal(4, app.Ui.Messages.Length);
             }
         }
 

@@ -253,7 +253,7 @@ namespace VELVAVAN.Tests
         }
 
         [Fact]
-        public void PortalSignIns()
+        public void BeyannameSignIn()
         {
             using (Start())
             {
@@ -263,9 +263,6 @@ namespace VELVAVAN.Tests
 
                 Exception refused = RequestReader.BeyannameLogin("gib", "kod", "yanlis");
                 Assert.Equal("Kullanıcı kodu, parola veya şifre hatalı.", refused.Message);
-
-                Exception birlik = Assert.Throws<Exception>(() => RequestReader.EBirlikLogin("12345678901", "yanlis"));
-                Assert.Equal("T.C. kimlik numarası veya şifre hatalı.", birlik.Message);
             }
         }
 

@@ -277,6 +277,15 @@ namespace VELVAVAN.Tests
             {
                 MainPage page = app.Main("ali", "pw");
                 PageHeader header = Ui.Field<PageHeader>(page, "pageHeader1");
+                // Its buttons keep their place when the main page is shown again.
+                Rectangle close = Ui.Field<Button>(header, "btn_close").Bounds;
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Call(header, "btn_ayarlar_Click", null, EventArgs.Empty);
+                    Ui.Call(header, "flatStyleButton1_Click", null, EventArgs.Empty);
+                }
+                Assert.Same(page, app.Page);
+                Assert.Equal(close, Ui.Field<Button>(header, "btn_close").Bounds);
                 MouseEventArgs at = new MouseEventArgs(MouseButtons.Left, 1, 30, 10, 0);
                 Cursor.Position = new Point(500, 300);
                 Ui.Call(header, "panel1_MouseDown", header, at);

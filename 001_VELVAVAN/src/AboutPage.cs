@@ -33,6 +33,7 @@ namespace VELVAVAN
         public FlatStyleLabel flatStyleLabel13;
         public FlatStyleLabel flatStyleLabel14;
         public FlatStyleLabel flatStyleLabel11;
+        public FlatStyleLabel btnUpdate;
         #region Constructors
 
         public AboutPage(MainForm parentForm)
@@ -137,6 +138,7 @@ namespace VELVAVAN
             flatStyleLabel10.Font = DosisMedium2;
             flatStyleLabel13.Font = DosisMedium2;
             flatStyleLabel11.Font = DosisMedium2;
+            btnUpdate.Font = DosisMedium2;
         }
 
         private void flatStyleLabel11_Click(object sender, EventArgs e)
@@ -219,6 +221,7 @@ namespace VELVAVAN
             this.flatStyleLabel13 = new FlatStyleLabel();
             this.flatStyleLabel14 = new FlatStyleLabel();
             this.flatStyleLabel11 = new FlatStyleLabel();
+            this.btnUpdate = new FlatStyleLabel();
             this.pageFooter1 = new VELVAVAN.Controls.PageFooter();
             this.pageHeader1 = new VELVAVAN.Controls.PageHeader();
             this.SuspendLayout();
@@ -453,6 +456,20 @@ namespace VELVAVAN
             this.flatStyleLabel11.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.flatStyleLabel11.Click += new System.EventHandler(this.flatStyleLabel11_Click);
             // 
+            // btnUpdate
+            // 
+            this.btnUpdate.BackColor = System.Drawing.Color.Transparent;
+            this.btnUpdate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnUpdate.Font = new System.Drawing.Font("Calibri", 15.75F);
+            this.btnUpdate.ForeColor = System.Drawing.Color.FromArgb(26, 71, 153);
+            this.btnUpdate.Location = new System.Drawing.Point(504, 466);
+            this.btnUpdate.Name = "btnUpdate";
+            this.btnUpdate.Size = new System.Drawing.Size(100, 33);
+            this.btnUpdate.TabIndex = 40;
+            this.btnUpdate.Text = "Güncelle";
+            this.btnUpdate.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            // 
             // pageFooter1
             // 
             this.pageFooter1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -482,6 +499,7 @@ namespace VELVAVAN
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(236, 240, 244);
+            this.Controls.Add(this.btnUpdate);
             this.Controls.Add(this.flatStyleLabel11);
             this.Controls.Add(this.flatStyleLabel14);
             this.Controls.Add(this.flatStyleLabel13);

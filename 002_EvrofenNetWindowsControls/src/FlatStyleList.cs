@@ -65,10 +65,14 @@ namespace Evrofen.Net.Windows.Controls
 
         public void PrintPreview()
         {
+            // Mono's preview leaves its own controller on the document and a later preview reuses it,
+            // drawing no pages; the document's own controller is put back after each preview.
+            PrintController controller = _document.PrintController;
             using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = _document })
             {
                 dialog.ShowDialog();
             }
+            _document.PrintController = controller;
         }
 
         public void Print()
@@ -156,11 +160,16 @@ namespace Evrofen.Net.Windows.Controls
             }
 
             float[] widths = PrintColumnWidths(bounds.Width);
+            float shown = 0;
+            foreach (ColumnHeader column in Columns)
+                shown += column.Width;
+            // Columns shrunk to fit the page shrink their text by the same factor, so no cell is cut.
+            Font font = new Font(Font.FontFamily, shown > Sum(widths) ? Font.Size * Sum(widths) / shown : Font.Size, Font.Style);
             using (Brush back = new SolidBrush(_headerBackColor))
             {
                 g.FillRectangle(back, bounds.Left, y, Sum(widths), _rowHeight);
             }
-            DrawRow(g, i => Columns[i].Text, Brushes.White, widths, bounds.Left, y);
+            DrawRow(g, font, i => Columns[i].Text, Brushes.White, widths, bounds.Left, y);
             y += _rowHeight;
 
             int row = firstRow;
@@ -168,20 +177,21 @@ namespace Evrofen.Net.Windows.Controls
             while (row < Items.Count && (y + _rowHeight <= bounds.Bottom || row == firstRow))
             {
                 ListViewItem item = Items[row];
-                DrawRow(g, i => i < item.SubItems.Count ? item.SubItems[i].Text : "", Brushes.Black, widths,
+                DrawRow(g, font, i => i < item.SubItems.Count ? item.SubItems[i].Text : "", Brushes.Black, widths,
                     bounds.Left, y);
                 y += _rowHeight;
                 g.DrawLine(Pens.LightGray, bounds.Left, y, bounds.Left + Sum(widths), y);
                 row++;
             }
+            font.Dispose();
             return row;
         }
 
-        void DrawRow(Graphics g, Func<int, string> text, Brush brush, float[] widths, float x, float y)
+        void DrawRow(Graphics g, Font font, Func<int, string> text, Brush brush, float[] widths, float x, float y)
         {
             for (int i = 0; i < widths.Length; i++)
             {
-                DrawCell(g, text(i), Font, brush, new RectangleF(x, y, widths[i], _rowHeight), Columns[i].TextAlign);
+                DrawCell(g, text(i), font, brush, new RectangleF(x, y, widths[i], _rowHeight), Columns[i].TextAlign);
                 x += widths[i];
             }
         }

@@ -195,6 +195,7 @@ namespace VELVAVAN.Controls {
             this.panel1.Controls.Add(this.btn_hakkinda);
             this.panel1.Controls.Add(this.btn_full_screen);
             this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Margin = new System.Windows.Forms.Padding(0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(1140, 116);
             this.panel1.TabIndex = 14;

@@ -124,6 +124,7 @@ namespace VELVAVAN.Pages
             Name = "TaxPayerPage";
             Size = new Size(1140, 768);
             ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

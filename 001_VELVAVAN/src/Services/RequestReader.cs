@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Windows.Forms;
 using Evrofen.Net.WinApp.VELVAVAN.Model;
 using Evrofen.Net.WinApp.VELVAVAN.Services;
 
@@ -29,14 +30,16 @@ namespace VELVAVAN
         }
 
         /// <summary>
-        /// Opens the e-Birlik address that the service returns; throws with its reason when it
-        /// refuses.
+        /// Opens the e-Birlik address that the service returns; shows its reason when it refuses.
         /// </summary>
         public static void EBirlikLogin(string tc, string password)
         {
             ResultModel result = HttpService.Post("/api/ebirlik/v1/login", new { tc, password });
             if (result == null || !result.Result || result.Data == null)
-                throw Refused(result);
+            {
+                MessageBox.Show(Refused(result).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Quoted so that explorer.exe receives the query string as one argument.
             Process.Start(new ProcessStartInfo("explorer.exe", "\"" + result.Data + "\""));
         }
