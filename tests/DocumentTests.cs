@@ -186,6 +186,8 @@ namespace VELVAVAN.Tests
         {
             Ui.Call(app.Page, "lblBeyan_Click", null, EventArgs.Empty);
             DocumentPage page = Assert.IsType<DocumentPage>(app.Page);
+            // Its header and footer span the page from the first visit on.
+            Assert.Equal(new[] { page.Width, page.Width }, new[] { Ui.Field<Control>(page, "pageHeader1").Width, Ui.Field<Control>(page, "pageFooter1").Width });
             Ui.Until(() => page.listTaxPayer.Items.Count > 0);
             return page;
         }

@@ -711,6 +711,14 @@ namespace VELVAVAN
         {
             try
             {
+                // The font autoscale inside InitializeComponent resizes the page before its columns
+                // and baseline exist. Only the header and footer follow the width.
+                if (firstWidth == 0)
+                {
+                    pageFooter1.Width = this.Width;
+                    pageHeader1.Width = this.Width;
+                    return;
+                }
                 listTaxPayer.Columns[1].Width = 460;
                 float newX1 = (float)(this.Size.Width) / (float)(firstWidth);
                 float newY1 = (float)(this.Size.Height) / (float)(firstHeight);
