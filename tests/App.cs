@@ -33,6 +33,15 @@ namespace VELVAVAN.Tests
             PostsToThisThread();
             Application.ThreadException += OnThreadException;
             Form = new MainForm();
+            // The download threads hand the overlay on to this thread, which made the form; a showing or
+            // hiding on another thread is an error.
+            int thread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            Ui.Field<Control>(Form, "InProgressControl").VisibleChanged += (s, e) =>
+            {
+                if (System.Threading.Thread.CurrentThread.ManagedThreadId != thread)
+                    lock (Errors)
+                        Errors.Add(new InvalidOperationException("The overlay was shown or hidden on another thread."));
+            };
             if (licensed)
                 Ui.Call(Form, "saveLicense", "0123456789ABCDEF0123456789ABCDEF");
             Form.Show();

@@ -9,6 +9,17 @@ namespace VELVAVAN.Tests
     public class ControlsTests
     {
         [Fact]
+        public void PasswordMasksTheValueAlreadyEntered()
+        {
+            using (FlatStyleTextBox box = new FlatStyleTextBox())
+            {
+                box.UpdateText("gizli");
+                box.Password = true;
+                Assert.Equal(new[] { "*****", "gizli" }, new[] { box.Text, box.GetText() });
+            }
+        }
+
+        [Fact]
         public void CheckBoxItemsFollowItemsAndShowCheckedTexts()
         {
             using (CheckBoxComboBox combo = new CheckBoxComboBox())

@@ -42,6 +42,9 @@ namespace VELVAVAN.Tests
             {
                 Settings.Default.SaveDocumentAuto = saveAuto;
                 Settings.Default.DocumentSavePath = Path.Combine(app.Folder, "docs");
+                // Left by an earlier run whose accrual did not come: the declaration is fetched again and replaces it.
+                Directory.CreateDirectory(Temp(app));
+                File.WriteAllText(Path.Combine(Temp(app), "1001by.pdf"), "eski");
                 DocumentPage page = OpenDocuments(app);
                 Ui.Until(() => Account(app).lastGibCheck != null && !Ui.Field<Control>(app.Form, "InProgressControl").Visible);
 
@@ -54,7 +57,9 @@ namespace VELVAVAN.Tests
                 Assert.Equal(saveAuto ? new[] { "KDV1_beyanname_1001.pdf", "KDV1_tahakkuk_1001.pdf" } : new string[0], Files(season));
                 Assert.Equal(new[] { "1001by_1111111111_11-2023-11-2023_KDV1_by.pdf", "1001th_1111111111_11-2023-11-2023_KDV1_th.pdf" },
                     Files(Path.Combine(app.StandIn.UploadDir, "ali")));
+                Assert.Equal("B1", File.ReadAllText(Path.Combine(app.StandIn.UploadDir, "ali", "1001by_1111111111_11-2023-11-2023_KDV1_by.pdf")));
                 Assert.Empty(app.Ui.Messages);
+                Assert.Empty(app.Errors);
             }
         }
 

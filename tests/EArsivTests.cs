@@ -24,7 +24,7 @@ namespace VELVAVAN.Tests
             ""ebildirge"":{""kullaniciKodu"":""A1"",""parola"":""p1"",""sifre"":""s1""},
             ""incomingInvoices"":[
               {""unvan"":""Satıcı"",""vkn"":""9999999999"",""no"":""ABC2024000000001"",""ettn"":""" + Ettn1 + @""",""date"":""" + Day + @""",
-               ""total"":1234.5,""taxes"":246.9,""payable"":1481.4,""currency"":""TRY"",""content"":""gelen 1""},
+               ""total"":1234567.89,""taxes"":246.9,""payable"":1481.4,""currency"":""TRY"",""content"":""gelen 1""},
               {""unvan"":""Satıcı"",""vkn"":""9999999999"",""no"":""ABC2024000000002"",""ettn"":""" + Ettn2 + @""",""date"":""" + Day + @""",
                ""total"":10,""taxes"":2,""payable"":12,""currency"":""TRY"",""content"":""gelen 2""}],
             ""outgoingInvoices"":[
@@ -42,11 +42,12 @@ namespace VELVAVAN.Tests
                 Assert.Equal(new[] { "2 fatura bulundu.", "e-Bildirge kullanıcı bilgileri hatalı." }, Messages(page));
                 FrmIvdListPopup list = Application.OpenForms.OfType<FrmIvdListPopup>().Single();
                 DataGridView grid = Ui.Field<DataGridView>(list, "GridViewTaxPayer");
-                Assert.Equal(new[] { "1.234,50", "10,00" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["toplam"].FormattedValue));
+                Assert.Equal(new[] { "1.234.567,89", "10,00" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["toplam"].FormattedValue));
                 string period = Month.ToString("yyyy-MM");
                 AssertFiles(dir, "AAAA1111-GLN_1111111111_" + period + ".pdf", "BBBB2222-GLN_1111111111_" + period + ".pdf");
                 Assert.Equal("gelen 1", File.ReadAllText(Path.Combine(dir, "AAAA1111-GLN_1111111111_" + period + ".pdf")));
                 AssertFiles(Path.Combine(app.StandIn.UploadDir, "ali"), Directory.GetFiles(dir).Select(Path.GetFileName).ToArray());
+                Assert.Empty(app.Errors);
             }
         }
 
@@ -68,17 +69,23 @@ namespace VELVAVAN.Tests
             }
         }
 
+        // No answer, or a success whose data cannot be read.
         [Theory]
-        [InlineData("btnGelenArsiv")]
-        [InlineData("btnGidenArsiv")]
-        public void AFailedCallStopsTheLoop(string button)
+        [InlineData("btnGelenArsiv", false)]
+        [InlineData("btnGidenArsiv", false)]
+        [InlineData("btnGelenArsiv", true)]
+        [InlineData("btnGidenArsiv", true)]
+        public void AFailedCallStopsTheLoop(string button, bool unreadable)
         {
             using (App app = new App(StandIn.Account("ali", "pw", Clients)))
             {
                 app.Main("ali", "pw");
                 app.StandIn.Dispose();
-                EArsivPage page = Query(app, button, "1111111111", "2222222222");
-                Assert.Equal(new[] { "Sistem hatası", "" }, Messages(page));
+                using (unreadable ? StandIn.Unreadable() : null)
+                {
+                    EArsivPage page = Query(app, button, "1111111111", "2222222222");
+                    Assert.Equal(new[] { "Sistem hatası", "" }, Messages(page));
+                }
                 Assert.DoesNotContain(Application.OpenForms.OfType<Form>(), f => f is FrmIvdListPopup || f is FrmArsivListPopup);
             }
         }

@@ -86,10 +86,12 @@ namespace VELVAVAN.Tests
                 Click(page, "btnLuca");
                 Click(page, "btnEBirlik");
                 Assert.Equal(new[] { Saved, Saved, Saved }, app.Ui.Messages);
-                // Each save ends with Reload, which drops what was not saved: these are the saved values.
-                Assert.Equal(new[] { "gib2", "kod2", "sifre2", "123", "luca", "lp", "12345678901", "eb" },
-                    new[] { "GIBUserName", "GIBCode", "GIBPassword", "LUCANumber", "LUCAUserName", "LUCAPassword", "EBirlikTc", "EBirlikPassword" }
-                        .Select(s => (string)Settings.Default[s]));
+                // Each save ends with Reload, which drops what was not saved: these are the saved values, the
+                // passwords encrypted.
+                Assert.Equal(new[] { "gib2", "kod2", "123", "luca", "12345678901" },
+                    new[] { "GIBUserName", "GIBCode", "LUCANumber", "LUCAUserName", "EBirlikTc" }.Select(s => (string)Settings.Default[s]));
+                Assert.Equal(new[] { "sifre2", "lp", "eb" },
+                    new[] { "GIBPassword", "LUCAPassword", "EBirlikPassword" }.Select(s => app.Form.Security.Dec((string)Settings.Default[s])));
                 Assert.Equal(new[] { "gib2", "kod2", "sifre2", "luca", "lp" }, new[] { app.Form.Service.GIBUserName,
                     app.Form.Service.GIBCode, app.Form.Service.GIBPassword, app.Form.Service.LUCAUserName, app.Form.Service.LUCAPassword });
 
@@ -99,6 +101,10 @@ namespace VELVAVAN.Tests
                 Assert.Equal(app.Folder, Settings.Default.DocumentSavePath);
                 Assert.Equal("", Settings.Default.TebDcmntSavePath);
                 Assert.IsType<MainPage>(app.Page);
+                // The saved e-Birlik password signs in (Reload took back the test's service address).
+                Settings.Default["ServiceUrl"] = app.StandIn.Url;
+                Click(app.Page, "btnEBirlik");
+                Assert.Matches("^https://ebirlik.example/giris", Opened(app, 1)[0]);
             }
         }
 
@@ -306,19 +312,22 @@ namespace VELVAVAN.Tests
         }
 
         [Fact]
-        public void LucaSignInNeedsSomeDataAndCannotOpenTheShellHere()
+        public void LucaSignInNeedsItsDataAndCannotOpenTheShellHere()
         {
             using (App app = Start())
             {
                 Click(app.Page, "ItemLuca");
-                Assert.Equal(new[] { Missing }, app.Ui.Messages);
-
-                // One of the three is enough. Mono opens no address through the shell; the
-                // Win32Exception is caught and told.
                 app.Form.Service.LUCAUserName = "luca";
                 Click(app.Page, "ItemLuca");
-                Assert.Equal(2, app.Ui.Messages.Length);
-                Assert.StartsWith("Site açılamadı\r\n", app.Ui.Messages[1]);
+                Assert.Equal(new[] { Missing, Missing }, app.Ui.Messages);
+
+                // All three are needed. Mono opens no address through the shell; the
+                // Win32Exception is caught and told.
+                Settings.Default.LUCANumber = "123";
+                app.Form.Service.LUCAPassword = "lp";
+                Click(app.Page, "ItemLuca");
+                Assert.Equal(3, app.Ui.Messages.Length);
+                Assert.StartsWith("Site açılamadı\r\n", app.Ui.Messages[2]);
                 Assert.Empty(app.OpenedAddresses);
                 Assert.False(Overlay(app));
             }

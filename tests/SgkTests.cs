@@ -16,9 +16,10 @@ namespace VELVAVAN.Tests
         // SgkDownload's limit: the first of the month sixty days back.
         private static readonly DateTime Limit = new DateTime(DateTime.Now.AddDays(-60).Year, DateTime.Now.AddDays(-60).Month, 1);
 
-        // The period that SgkDownloadNew asks for and prepFileName names: the month before this one, in this year
-        // (month 0 in January).
-        private static readonly int Year = DateTime.Now.Year, Month = DateTime.Now.Month - 1;
+        // The period that SgkDownloadNew asks for: the month before this one (December of the year before in
+        // January).
+        private static readonly DateTime Previous = DateTime.Now.AddMonths(-1);
+        private static readonly int Year = Previous.Year, Month = Previous.Month;
 
         private static string TempDir
         {
@@ -72,10 +73,11 @@ namespace VELVAVAN.Tests
             return Directory.Exists(dir) ? Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray() : new string[0];
         }
 
-        private static string Name(string id, string no, string type)
+        // The name of a file in its period: SgkDownloadNew's when none is given.
+        private static string Name(string id, string no, string type, DateTime? period = null)
         {
-            string period = Month.ToString("00") + Year;
-            return id + period + no + type + "_" + id + "_" + Month.ToString("00") + "-" + Year + "_sgk" + type + ".pdf";
+            DateTime p = period ?? Previous;
+            return id + p.ToString("MMyyyy") + no + type + "_" + id + "_" + p.ToString("MM-yyyy") + "_sgk" + type + ".pdf";
         }
 
         [Fact]
@@ -92,7 +94,8 @@ namespace VELVAVAN.Tests
                 Click(app, "btnDownloadAll");
                 Ui.Until(() => app.Page is MainPage);
                 Assert.Equal(new[] { "İşleminiz tamamlandı" }, app.Ui.Messages);
-                Assert.Equal(new[] { Name("1111111111", Limit.ToString("yyyyMM"), "th"), Name("2222222222", Limit.AddMonths(1).ToString("yyyyMM"), "th") }, Uploaded(app));
+                Assert.Equal(new[] { Name("1111111111", Limit.ToString("yyyyMM"), "th", Limit),
+                    Name("2222222222", Limit.AddMonths(1).ToString("yyyyMM"), "th", Limit.AddMonths(1)) }, Uploaded(app));
                 Assert.Equal(2, Directory.GetFiles(TempDir).Length);
                 Assert.True(File.Exists(Path.Combine(save, Limit.Year.ToString(), "Alfa", Limit.ToString("MM yyyy- MM yyyy"), "SGK_tahakkuk" + Limit.ToString("yyyyMM") + ".pdf")));
                 Assert.Empty(app.Errors);
@@ -114,8 +117,9 @@ namespace VELVAVAN.Tests
             }
         }
 
-        // Months after Limit: the stored period, then the periods asked for. From the month after the stored one
-        // until one past the limit; none stored, or one before 2014, starts from the limit.
+        // Months after Limit: the stored period, then the periods asked for, each named by its own period. From
+        // the month after the stored one until one past the limit; none stored, or one before 2014, starts from
+        // the limit.
         [Theory]
         [InlineData(-2, new[] { -1, 0, 1 })]
         [InlineData(1, new[] { 2 })]
@@ -127,17 +131,17 @@ namespace VELVAVAN.Tests
             using (App app = Start(new[] { Client("1111111111", "Alfa", stored == null ? (DateTime?)null : Limit.AddMonths(stored.Value), periods) }))
             {
                 Click(app, "btnDownloadAll");
-                Assert.Equal(asked.Select(i => Name("1111111111", Limit.AddMonths(i).ToString("yyyyMM"), "th")), Uploaded(app));
+                Assert.Equal(asked.Select(i => Name("1111111111", Limit.AddMonths(i).ToString("yyyyMM"), "th", Limit.AddMonths(i))), Uploaded(app));
             }
         }
 
         [Fact]
-        public void PrepFileNameNamesThePreviousMonthOfThisYear()
+        public void PrepFileNameNamesThePeriodItIsGiven()
         {
             using (App app = new App(StandIn.Account("ali", "pw")))
             {
-                foreach (DateTime sd in new[] { DateTime.Now.AddMonths(-1), Limit, new DateTime(2015, 6, 1) })
-                    Assert.Equal("T\\" + Name("7", "12", "th"), Ui.Call(app.Form, "prepFileName", "T", sd, "7", "12", "th"));
+                foreach (DateTime sd in new[] { Limit, new DateTime(2015, 6, 1) })
+                    Assert.Equal("T\\" + Name("7", "12", "th", sd), Ui.Call(app.Form, "prepFileName", "T", sd, "7", "12", "th"));
             }
         }
 

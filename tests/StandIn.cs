@@ -5,6 +5,8 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using Server = StandInService::DesktopService.Server;
 
 namespace VELVAVAN.Tests
@@ -42,6 +44,40 @@ namespace VELVAVAN.Tests
                 + "\"paidUntil\":\"" + DateTime.Today.AddYears(1).ToString("yyyy-MM-dd") + "\",\"lastVersion\":\"1.0.0.0\","
                 + "\"gib\":{\"userName\":\"gib\",\"code\":\"kod\",\"password\":\"sifre\"},"
                 + "\"clients\":" + clients + ",\"declarations\":" + declarations + "}]}";
+        }
+
+        /// <summary>
+        /// Points the program at a service that reports success for every call, with data that cannot
+        /// be read; disposing it stops that service.
+        /// </summary>
+        public static IDisposable Unreadable()
+        {
+            var listener = new HttpListener();
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            listener.Prefixes.Add(url + "/");
+            listener.Start();
+            byte[] answer = Encoding.UTF8.GetBytes("{\"Result\":true,\"Message\":\"Tamam\",\"Data\":\"bozuk\"}");
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        context.Response.OutputStream.Write(answer, 0, answer.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                    // Stopped.
+                }
+            }) { IsBackground = true }.Start();
+            VELVAVAN.Properties.Settings.Default["ServiceUrl"] = url;
+            return listener;
         }
 
         public void Dispose()

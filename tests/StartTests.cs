@@ -301,9 +301,13 @@ namespace VELVAVAN.Tests
                 object asked = null;
                 page.Resize += (s, e) => asked = asked ?? state.GetValue(app.Form);
                 app.Form.Size = new Size(1200, 800);
+                // The tiles' text grows or shrinks between the two sides' ratios.
+                Control tile = Ui.Field<Control>(page, "flatStylePanel25");
+                float size = tile.Font.Size, fx = 1200f / page.Width, fy = 800f / page.Height;
                 Ui.Field<Button>(header, "btn_full_screen").PerformClick();
                 Assert.Equal(FormWindowState.Maximized, asked);
                 Assert.Equal(new Size(1200, 800), page.Size);
+                Assert.InRange(tile.Font.Size / size, Math.Min(fx, fy) - 0.01, Math.Max(fx, fy) + 0.01);
                 Ui.Field<Button>(header, "btn_minimize").PerformClick();
                 Assert.Equal(FormWindowState.Minimized, state.GetValue(app.Form));
 

@@ -131,19 +131,23 @@ namespace VELVAVAN.Tests
             }
         }
 
+        // A refused client, no answer, and a success whose data cannot be read.
         [Theory]
-        [InlineData("3333333333", false, "e-Bildirge kullanıcı bilgileri hatalı.")]
-        [InlineData("1111111111", true, "Sistem hatası")]
-        public void AFailedQueryShowsItsMessage(string taxNo, bool serviceDown, string message)
+        [InlineData("3333333333", "", "e-Bildirge kullanıcı bilgileri hatalı.")]
+        [InlineData("1111111111", "down", "Sistem hatası")]
+        [InlineData("1111111111", "unreadable", "Sistem hatası")]
+        public void AFailedQueryShowsItsMessage(string taxNo, string service, string message)
         {
             App app = Start(out TebligatPage page);
             using (app)
             {
-                if (serviceDown)
+                if (service != "")
                     app.StandIn.Dispose();
-                Query(app, page, null, taxNo);
+                using (service == "unreadable" ? StandIn.Unreadable() : null)
+                    Query(app, page, null, taxNo);
                 Assert.Equal(message, Result(page, taxNo));
                 Assert.Empty(Application.OpenForms.OfType<FrmTebListPopup>());
+                Assert.Empty(app.Errors);
             }
         }
 

@@ -239,8 +239,7 @@ namespace VELVAVAN
                                   select r).ToArray();
                     }
                     index += rfList.Length;
-                    int length_int = requestList.Count / rfList.Length;
-                    progressValue += (100 / length_int);
+                    progressValue = index * 100 / requestList.Count;
                     ParentForm.SetProgressStatus(index.ToString() + " / " + requestList.Count.ToString(), progressValue);
                     await Task.Delay(TimeSpan.FromSeconds(2));
                     ResultModel resultModel = new ResultModel();
@@ -274,7 +273,7 @@ namespace VELVAVAN
                                     {
                                         continue;
                                     }
-                                    using (FileStream stream = new FileStream(tempDir + "\\" + item.Key + ".pdf", FileMode.CreateNew))
+                                    using (FileStream stream = new FileStream(tempDir + "\\" + item.Key + ".pdf", FileMode.Create))
                                     {
                                         if (item.Value != null)
                                             stream.Write(item.Value, 0, item.Value.Length);
@@ -440,8 +439,7 @@ namespace VELVAVAN
                                        select r).ToArray();
                          }
                          index += rfList.Length;
-                         int length_int = requestList.Count / rfList.Length;
-                         progressValue += (100 / length_int);
+                         progressValue = index * 100 / requestList.Count;
                          ParentForm.SetProgressStatus(index.ToString() + " / " + requestList.Count.ToString(), progressValue);
 
                          Dictionary<string, byte[]> req = ParentForm.Service.GetFiles(rfList);
@@ -460,7 +458,7 @@ namespace VELVAVAN
                                      {
                                          continue;
                                      }
-                                     using (FileStream stream = new FileStream(tempDir + "\\" + item.Key + ".pdf", FileMode.CreateNew))
+                                     using (FileStream stream = new FileStream(tempDir + "\\" + item.Key + ".pdf", FileMode.Create))
                                      {
                                          if (item.Value != null)
                                              stream.Write(item.Value, 0, item.Value.Length);

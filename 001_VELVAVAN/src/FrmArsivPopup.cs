@@ -120,7 +120,9 @@ namespace VELVAVAN
                     // it is 14 and 98. With an empty list this division throws, and the catch
                     // below handles it.
                     int artis_miktari = 100 / mukellefs.Count;
-                    // The popup is minimized while the parent page shows the progress view.
+                    // The popup is minimized while the parent page shows the progress view; one
+                    // query runs at a time.
+                    btnGelenArsiv.Enabled = btnGidenArsiv.Enabled = false;
                     MinimizeProgram();
                     ParentForm.ParentForm.ShowInProgress("GELEN E-ARŞİV FATURALARINIZ SORGULANIYOR.");
                     // The queries run on a separate thread, so this handler returns at once. The
@@ -178,17 +180,25 @@ namespace VELVAVAN
                             {
                                 if (result.Result)
                                 {
-                                    var ivdResponse = JsonConvert.DeserializeObject<IvdResponse>(result.Data.ToString());
-                                    // Period fields and the response are stored only when an
-                                    // invoice table came back. The message is stored either way.
-                                    if (ivdResponse.invoiceTableByte != null)
+                                    // Missing or unreadable data is no usable result, as below.
+                                    try
                                     {
-                                        mukellefs[i].isGlnEarsiv = true;
-                                        mukellefs[i].sonDonemAy = month.value;
-                                        mukellefs[i].sonDonemYil = year.value;
-                                        mukellefs[i].glnResponse = ivdResponse;
+                                        var ivdResponse = JsonConvert.DeserializeObject<IvdResponse>(result.Data.ToString());
+                                        // Period fields and the response are stored only when an
+                                        // invoice table came back. The message is stored either way.
+                                        if (ivdResponse.invoiceTableByte != null)
+                                        {
+                                            mukellefs[i].isGlnEarsiv = true;
+                                            mukellefs[i].sonDonemAy = month.value;
+                                            mukellefs[i].sonDonemYil = year.value;
+                                            mukellefs[i].glnResponse = ivdResponse;
+                                        }
+                                        mukellefs[i].EarsivMessage = result.Message == null ? string.Empty : result.Message.ToString();
                                     }
-                                    mukellefs[i].EarsivMessage = result.Message == null ? string.Empty : result.Message.ToString();
+                                    catch (Exception)
+                                    {
+                                        result = null;
+                                    }
                                 }
                                 else
                                 {
@@ -196,7 +206,7 @@ namespace VELVAVAN
                                 }
                             }
                             // A null result comes from an empty response or any exception while
-                            // sending or parsing. It marks this taxpayer and stops the loop.
+                            // sending or parsing, or from data that cannot be read. It marks this taxpayer and stops the loop.
                             // Earlier taxpayers keep their results, and later ones are never
                             // queried.
                             if (result == null)
@@ -209,7 +219,7 @@ namespace VELVAVAN
                         // view hidden and the popup closed in every case.
                         is_send_request = true;
                         ParentForm.ParentForm.HideInProgress();
-                        Close();
+                        Helpers.CloseOnItsThread(this);
                     }).Start();
                 }
             }
@@ -239,6 +249,7 @@ namespace VELVAVAN
                     // Same integer share as the incoming query: 100 / 3 gives 33 per taxpayer,
                     // ending at 99.
                     int artis_miktari = 100 / mukellefs.Count;
+                    btnGelenArsiv.Enabled = btnGidenArsiv.Enabled = false;
                     MinimizeProgram();
                     ParentForm.ParentForm.ShowInProgress("GİDEN E-ARŞİV FATURALARINIZ SORGULANIYOR.");
                     new System.Threading.Thread(() =>
@@ -300,7 +311,17 @@ namespace VELVAVAN
                                     // message are touched.
                                     if (result.Data != null)
                                     {
-                                        var response = JsonConvert.DeserializeObject<EAPortalPrmtModel>(result.Data.ToString());
+                                        EAPortalPrmtModel response;
+                                        // Unreadable data stops the loop as a null result does.
+                                        try
+                                        {
+                                            response = JsonConvert.DeserializeObject<EAPortalPrmtModel>(result.Data.ToString());
+                                        }
+                                        catch (Exception)
+                                        {
+                                            mukellefs[i].EarsivMessage = "Sistem hatası";
+                                            break;
+                                        }
                                         if (response != null && response.Zips != null && response.Zips.Count > 0)
                                         {
                                             mukellefs[i].isGdnEarsiv = true;
@@ -322,7 +343,7 @@ namespace VELVAVAN
                         }
                         is_send_request = true;
                         ParentForm.ParentForm.HideInProgress();
-                        Close();
+                        Helpers.CloseOnItsThread(this);
                     }).Start();
                 }
             }
@@ -365,6 +386,7 @@ namespace VELVAVAN
         }
         static byte[] ReadStream(Stream stream)
         {
+            using (stream)
             using (var memoryStream = new MemoryStream())
             {
                 try

@@ -66,14 +66,16 @@ namespace VELVAVAN
 
         public void LoadList(IvdResponse ivdResponse)
         {
-            // If unpacking or binding fails, the grid keeps whatever it showed before.
+            // If unpacking or binding fails, the grid keeps whatever it showed before and the error
+            // is shown.
             try
             {
                 var dt = Converters.DataUnpackToDataTable(ivdResponse.invoiceTableByte);
                 GridViewTaxPayer.DataSource = ConvertDataTable(dt.Select());
             }
-            catch (Exception)
+            catch (Exception exp)
             {
+                MessageBox.Show(exp.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -96,10 +98,10 @@ namespace VELVAVAN
                     ivd.tarih = dr["Düzenleme Tarihi"].ToString();
                     // Parsing uses the current culture, and formatting adds group separators and
                     // two decimals: 1234.5 shows as "1,234.50" under en-US and as "1.234,50" under
-                    // tr-TR.
-                    ivd.toplam = string.Format("{0:#,##0.00}", float.Parse(dr["Toplam Tutar"].ToString()));
-                    ivd.vergi = string.Format("{0:#,##0.00}", float.Parse(dr["Vergiler Toplamı"].ToString()));
-                    ivd.odenecek = string.Format("{0:#,##0.00}", float.Parse(dr["Ödenecek Tutar"].ToString()));
+                    // tr-TR. Decimal keeps every cent of large amounts.
+                    ivd.toplam = string.Format("{0:#,##0.00}", decimal.Parse(dr["Toplam Tutar"].ToString()));
+                    ivd.vergi = string.Format("{0:#,##0.00}", decimal.Parse(dr["Vergiler Toplamı"].ToString()));
+                    ivd.odenecek = string.Format("{0:#,##0.00}", decimal.Parse(dr["Ödenecek Tutar"].ToString()));
                     ivd.paraBirimi = dr["Para Birimi"].ToString();
                     lst.Add(ivd);
                 }
@@ -154,7 +156,9 @@ namespace VELVAVAN
             try
             {
                 // CellBorderStyle is None, so this 1-pixel line is the only row separator.
-                e.Graphics.DrawLine(new Pen(new SolidBrush(Color.FromArgb(208, 225, 255)), 1), e.RowBounds.Left, e.RowBounds.Bottom -1, e.RowBounds.Right, e.RowBounds.Bottom -1);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(208, 225, 255)))
+                using (Pen pen = new Pen(brush, 1))
+                    e.Graphics.DrawLine(pen, e.RowBounds.Left, e.RowBounds.Bottom -1, e.RowBounds.Right, e.RowBounds.Bottom -1);
             }
             catch (Exception)
             {

@@ -106,7 +106,8 @@ namespace VELVAVAN
                 if (cmbKurumTur.CheckBoxItems.Where(x => x.Checked).ToList().Count > 0)
                 {
                     // The popup is minimized while the progress display on the parent's parent
-                    // runs.
+                    // runs; one query runs at a time.
+                    btnETebSorgu.Enabled = false;
                     MinimizeProgram();
                     ParentForm.ParentForm.ShowInProgress("E-TEBLİGATLARINIZ SORGULANIYOR.");
                     Thread worker = new Thread(new ThreadStart(() =>
@@ -204,20 +205,28 @@ namespace VELVAVAN
                              if (resultModel != null && resultModel.Result)
                              {
                                  // Data holds a nested JSON payload that is parsed a second time.
-                                 TebPrmtModel tebPrmtModel = JsonConvert.DeserializeObject<TebPrmtModel>(resultModel.Data.ToString());
-                                 // The notification fields are set only when at least one
-                                 // notification came back. Otherwise isTeb and the earlier values
-                                 // are left unchanged.
-                                 if (tebPrmtModel != null && tebPrmtModel.tebDataModels.Count > 0)
+                                 // Missing or unreadable data is no usable result.
+                                 try
                                  {
-                                     mukellefs[i].isTeb = true;
-                                     mukellefs[i].okunmayanTebCount = tebPrmtModel.okunmayanCount;
-                                     mukellefs[i].faturaBas = dateBas.Value;
-                                     mukellefs[i].faturaBitis = dateSon.Value;
-                                     mukellefs[i].bakanlikTurs = teb.bakanlikTurs;
-                                     mukellefs[i].tebPrmt = tebPrmtModel;
+                                     TebPrmtModel tebPrmtModel = JsonConvert.DeserializeObject<TebPrmtModel>(resultModel.Data.ToString());
+                                     // The notification fields are set only when at least one
+                                     // notification came back. Otherwise isTeb and the earlier values
+                                     // are left unchanged.
+                                     if (tebPrmtModel != null && tebPrmtModel.tebDataModels.Count > 0)
+                                     {
+                                         mukellefs[i].isTeb = true;
+                                         mukellefs[i].okunmayanTebCount = tebPrmtModel.okunmayanCount;
+                                         mukellefs[i].faturaBas = dateBas.Value;
+                                         mukellefs[i].faturaBitis = dateSon.Value;
+                                         mukellefs[i].bakanlikTurs = teb.bakanlikTurs;
+                                         mukellefs[i].tebPrmt = tebPrmtModel;
+                                     }
+                                     mukellefs[i].TebMessage = resultModel.Message == null ? string.Empty : resultModel.Message.ToString();
                                  }
-                                 mukellefs[i].TebMessage = resultModel.Message == null ? string.Empty : resultModel.Message.ToString();
+                                 catch (Exception)
+                                 {
+                                     resultModel = null;
+                                 }
                              }
                              if (resultModel != null && !resultModel.Result)
                              {
@@ -232,9 +241,9 @@ namespace VELVAVAN
                          // has been processed.
                          is_send_request = true;
                          ParentForm.ParentForm.HideInProgress();
-                         // Close and HideInProgress run at the end of the worker thread, not on
-                         // the thread that opened the form.
-                         Close();
+                         // Close and HideInProgress are called at the end of the worker thread and
+                         // run on the thread that opened the form.
+                         Helpers.CloseOnItsThread(this);
                      }));
                     worker.Start();
                 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
+using System.Windows.Forms;
 
 namespace VELVAVAN
 {
@@ -32,6 +33,21 @@ namespace VELVAVAN
             {
             }
             return new Font(family.Name, size, style);
+        }
+
+        /// <summary>
+        /// Closes a form from a query thread on the thread that shows it; one that was closed
+        /// meanwhile is left as it is.
+        /// </summary>
+        public static void CloseOnItsThread(Form form)
+        {
+            try
+            {
+                form.Invoke(new Action(form.Close));
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private static FontFamily GetFamily(byte[] fontData)

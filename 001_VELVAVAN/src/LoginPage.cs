@@ -248,19 +248,21 @@ namespace VELVAVAN
                         ZipFileExtensions.ExtractToFile(fEntry, filePath, true);
                     }
                 }
-                Install(filePath);
-                return true;
+                return Install(filePath);
             }
             catch (Exception)
             {
                 return false;
             }
         }
-        public void Install(string filePath)
+        /// <summary>
+        /// True when the installer ran and exited with code 0.
+        /// </summary>
+        public bool Install(string filePath)
         {
             try
             {
-                Process process = new Process
+                using (Process process = new Process
                 {
                     StartInfo =
                     {
@@ -268,18 +270,23 @@ namespace VELVAVAN
                         Arguments = " /qb"
                     },
                     EnableRaisingEvents = true
-                };
-                process.Exited += process_Exited;
+                })
+                {
+                    process.Exited += process_Exited;
 
-                process.Start();
-                process.WaitForExit();
-                if (File.Exists(filePath)) File.Delete(filePath);
+                    process.Start();
+                    process.WaitForExit();
+                    if (File.Exists(filePath)) File.Delete(filePath);
+                    return process.ExitCode == 0;
+                }
             }
             catch (System.InvalidOperationException)
             {
+                return false;
             }
             catch (Exception)
             {
+                return false;
             }
         }
         private void process_Exited(object sender, EventArgs e)

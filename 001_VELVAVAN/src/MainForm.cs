@@ -85,11 +85,11 @@ namespace VELVAVAN
                 try
                 {
                     if (Settings.Default.RememberGIBPassword)
-                        Service.GIBPassword = Settings.Default.GIBPassword;
+                        Service.GIBPassword = Security.DecSetting(Settings.Default.GIBPassword);
                     if (Settings.Default.RememberGIBCode)
                         Service.GIBCode = Settings.Default.GIBCode;
                     Service.LUCAUserName = Settings.Default.LUCAUserName;
-                    Service.LUCAPassword = Settings.Default.LUCAPassword;
+                    Service.LUCAPassword = Security.DecSetting(Settings.Default.LUCAPassword);
                 }
                 catch { }
                 LoadLogout();
@@ -151,6 +151,8 @@ namespace VELVAVAN
 
         public void LoadMainPage()
         {
+            if (OnFormThread(LoadMainPage))
+                return;
             // Each page takes the form's size when shown. FullScreen resizes only the current
             // page, so others pick up the new size on their next load.
             mp.Width = this.Width;
@@ -215,6 +217,8 @@ namespace VELVAVAN
 
         public void ShowInProgress(string message)
         {
+            if (OnFormThread(() => ShowInProgress(message)))
+                return;
             // The designer adds only InProgressControl, so fewer than two controls means no page
             // has been loaded yet.
             if (this.Controls.Count < 2)//bazen hata veriyordu 
@@ -233,6 +237,8 @@ namespace VELVAVAN
 
         public void ChangeMessageProgress(string message)
         {
+            if (OnFormThread(() => ChangeMessageProgress(message)))
+                return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
             InProgressControl.Message = message.ToUpper();
@@ -240,6 +246,8 @@ namespace VELVAVAN
 
         public void SetProgressStatus(string status, int progressValue)
         {
+            if (OnFormThread(() => SetProgressStatus(status, progressValue)))
+                return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
             InProgressControl.Status = status;
@@ -250,6 +258,8 @@ namespace VELVAVAN
 
         public void SetProgStatusPopup(string status, string mukellef1,string mukellef2, int progressValue)
         {
+            if (OnFormThread(() => SetProgStatusPopup(status, mukellef1, mukellef2, progressValue)))
+                return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
             InProgressControl.lblYazi.Visible = true;
@@ -262,6 +272,8 @@ namespace VELVAVAN
         }
         public void HideInProgress()
         {
+            if (OnFormThread(HideInProgress))
+                return;
             // Hiding brings _currentPage back to index 0, which needs a page already in Controls.
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
@@ -393,9 +405,8 @@ namespace VELVAVAN
                     MessageBoxIcon.Warning);
                 return;
             }
-            // The warning appears only when all three fields are empty; any one filled lets the
-            // sign-in go ahead.
-            if (string.IsNullOrEmpty(Settings.Default.LUCANumber) && string.IsNullOrEmpty(Service.LUCAUserName) &&
+            // The warning appears when any of the three fields is empty.
+            if (string.IsNullOrEmpty(Settings.Default.LUCANumber) || string.IsNullOrEmpty(Service.LUCAUserName) ||
                 string.IsNullOrEmpty(Service.LUCAPassword))
             {
                 MessageBox.Show("Lütfen gerekli bilgileri doldurunuz.", "Uyarı", MessageBoxButtons.OK,
@@ -631,14 +642,15 @@ namespace VELVAVAN
                     else
                         sd = new DateTime(year, month, 1);
                     sd = sd.AddMonths(1);
-                        // Only one request is made here, and it uses the same substitution: the
-                        // previous month of the current year is sent unless sd already matches it.
+                        // Only one request is made here: the previous month (December of the year
+                        // before in January) is sent unless sd already matches it.
+                        DateTime prev = DateTime.Now.AddMonths(-1);
                         Dictionary<string, byte[]> fileNames = Service.GetSgkV2Files(dr["sgkKullaniciAdi"].ToString(),
                             dr["sgkKullaniciAdi2"].ToString(), dr["sgkSistemSifre"].ToString(),
                             dr["sgkIsyeriSifre"].ToString(),
-                            sd.Year != DateTime.Now.Year ? DateTime.Now.Year.ToString() : sd.Year.ToString(),
-                            sd.Month != DateTime.Now.Month - 1
-                                ? (DateTime.Now.Month - 1).ToString()
+                            sd.Year != prev.Year ? prev.Year.ToString() : sd.Year.ToString(),
+                            sd.Month != prev.Month
+                                ? prev.Month.ToString()
                                 : sd.Month.ToString(), _guvenlik_kod);
                         if (fileNames != null)
                         {
@@ -648,7 +660,7 @@ namespace VELVAVAN
                                 {
                                     string type = item.Key.Substring(0, 2);
                                     string no = item.Key.Substring(2);
-                                    string fileName = prepFileName(tempDir, sd, dr["Id"].ToString(), no, type);
+                                    string fileName = prepFileName(tempDir, prev, dr["Id"].ToString(), no, type);
                                     if (!System.IO.File.Exists(fileName))
                                     {
 
@@ -660,11 +672,11 @@ namespace VELVAVAN
                                     }
                                     if (biddle)
                                     {
-                                        // This repeats the month/year rule of prepFileName, so the
+                                        // This repeats the month/year rule of the request, so the
                                         // saved copy lands in the same period as the temp file
                                         // name.
-                                        string downMonth = sd.Month != DateTime.Now.Month - 1?(DateTime.Now.Month - 1).ToString().PadLeft(2, '0') : sd.Month.ToString().PadLeft(2, '0');
-                                        string downYear = sd.Year != DateTime.Now.Year?DateTime.Now.Year.ToString():sd.Year.ToString();
+                                        string downMonth = sd.Month != prev.Month?prev.Month.ToString().PadLeft(2, '0') : sd.Month.ToString().PadLeft(2, '0');
+                                        string downYear = sd.Year != prev.Year?prev.Year.ToString():sd.Year.ToString();
                                         DateTime sd2 = new DateTime(int.Parse(downYear), int.Parse(downMonth), 1);
                                        
 
@@ -727,12 +739,11 @@ namespace VELVAVAN
 
         private string prepFileName(string tempDir, DateTime sd, string id, string no, string type)
         {
-            // The month and year come from sd only when sd is the previous month of the current
-            // year; otherwise the previous month and current year are used. Example: now month 5,
-            // sd month 2 gives downMonth "04". With id 7, no "12" and type "th", the name is "70
+            // The month and year are those of sd, the period asked for. Example: sd in April gives
+            // downMonth "04". With id 7, no "12" and type "th", the name is "70
             // 4<year>12th_7_04-<year>_sgkth.pdf" without the space.
-            string downMonth = sd.Month != DateTime.Now.Month - 1 ? (DateTime.Now.Month - 1).ToString().PadLeft(2, '0') : sd.Month.ToString().PadLeft(2, '0');
-            string downYear = sd.Year != DateTime.Now.Year ? DateTime.Now.Year.ToString() : sd.Year.ToString();
+            string downMonth = sd.Month.ToString().PadLeft(2, '0');
+            string downYear = sd.Year.ToString();
             string fileName = tempDir + @"\" + id + downMonth + downYear + no + type + "_" + id + "_" + downMonth + "-" + downYear + "_sgk" + type + ".pdf";
             return fileName;
         }
@@ -773,6 +784,23 @@ namespace VELVAVAN
         {
             if (_currentPage != null && Controls.Contains(_currentPage))
                 Controls.Remove(_currentPage);
+        }
+
+        /// <summary>
+        /// The download threads show their progress and load pages through the methods above: on
+        /// another thread the action is passed to the form's thread and true returned. A form that
+        /// has closed meanwhile is left as it is.
+        /// </summary>
+        private bool OnFormThread(Action action)
+        {
+            if (!InvokeRequired)
+                return false;
+            try
+            {
+                Invoke(action);
+            }
+            catch (Exception) { }
+            return true;
         }
 
         /// <summary>

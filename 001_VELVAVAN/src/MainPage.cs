@@ -130,6 +130,11 @@ namespace VELVAVAN {
                     }
                 }
             } catch (Exception) {
+                // Rows that cannot be read still end the first load.
+                if (firstLoad) {
+                    firstLoad = false;
+                    ParentForm.HideInProgress();
+                }
             }
         }
 
@@ -184,11 +189,12 @@ namespace VELVAVAN {
                 // Both union credentials must be set in Settings. If either is empty, a warning is
                 // shown and no login is attempted.
                 if (!string.IsNullOrEmpty(Settings.Default.EBirlikTc) && !string.IsNullOrEmpty(Settings.Default.EBirlikPassword)) {
-                    RequestReader.EBirlikLogin(Settings.Default.EBirlikTc, Settings.Default.EBirlikPassword);
+                    RequestReader.EBirlikLogin(Settings.Default.EBirlikTc, ParentForm.Security.DecSetting(Settings.Default.EBirlikPassword));
                 } else {
                     MessageBox.Show("Lütfen gerekli bilgileri doldurunuz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
+                MessageBox.Show("Site açılamadı" + "\r\n" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -300,7 +306,7 @@ namespace VELVAVAN {
                     if (ctrl.Name != "pageHeader1" && ctrl.Name != "pageFooter1" &&
                         ctrl.Name != "circularProgressBar1" && ctrl.Name != "pnlTaxPayer")
                     {
-                        ctrl.Font = new Font(ctrl.Font.FontFamily, ctrl.Font.Size * ((x_perc + y_perc) / 9));
+                        ctrl.Font = new Font(ctrl.Font.FontFamily, ctrl.Font.Size * ((x_perc + y_perc) / 2));
                         ctrl.Scale(ratio);
                     }
                 }

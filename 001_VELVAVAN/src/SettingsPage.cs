@@ -39,9 +39,9 @@ namespace VELVAVAN
                 txtGibSifre.Text = ParentForm.Service.GIBPassword;
                 txtLucaUye.Text = Settings.Default.LUCANumber;
                 txtLucaUserName.Text = Settings.Default.LUCAUserName;
-                txtLucaPassword.Text = Settings.Default.LUCAPassword;
+                txtLucaPassword.Text = ParentForm.Security.DecSetting(Settings.Default.LUCAPassword);
                 txtEBirlikTc.Text = Settings.Default.EBirlikTc;
-                txtEBirlikPassword.Text = Settings.Default.EBirlikPassword;
+                txtEBirlikPassword.Text = ParentForm.Security.DecSetting(Settings.Default.EBirlikPassword);
                 txtBeyanPath.Text = Settings.Default.DocumentSavePath;
                 txtSskPath.Text = Settings.Default.SGKDocumentSavePath;
                 txtGlnArsivPath.Text = Settings.Default.GlnArsivDcmntSavePath;
@@ -295,7 +295,7 @@ namespace VELVAVAN
                     ParentForm.Service.GIBUserName = txtGibUserName.Text;
                     Settings.Default.GIBCode = txtGibCode.Text;
                     ParentForm.Service.GIBCode = txtGibCode.Text;
-                    Settings.Default.GIBPassword = txtGibSifre.Text;
+                    Settings.Default.GIBPassword = ParentForm.Security.Enc(txtGibSifre.Text);
                     ParentForm.Service.GIBPassword = txtGibSifre.Text;
 
                     Settings.Default.Save();
@@ -321,7 +321,7 @@ namespace VELVAVAN
                 if (!String.IsNullOrEmpty(txtEBirlikTc.Text) && !String.IsNullOrEmpty(txtEBirlikPassword.Text))
                 {
                     Settings.Default.EBirlikTc = txtEBirlikTc.Text;
-                    Settings.Default.EBirlikPassword = txtEBirlikPassword.Text;
+                    Settings.Default.EBirlikPassword = ParentForm.Security.Enc(txtEBirlikPassword.Text);
 
                     Settings.Default.Save();
                     Settings.Default.Reload();
@@ -349,7 +349,7 @@ namespace VELVAVAN
                     Settings.Default.LUCANumber = txtLucaUye.Text;
                     Settings.Default.LUCAUserName = txtLucaUserName.Text;
                     ParentForm.Service.LUCAUserName = txtLucaUserName.Text;
-                    Settings.Default.LUCAPassword = txtLucaPassword.Text;
+                    Settings.Default.LUCAPassword = ParentForm.Security.Enc(txtLucaPassword.Text);
                     ParentForm.Service.LUCAPassword = txtLucaPassword.Text;
 
                     Settings.Default.Save();
@@ -372,9 +372,9 @@ namespace VELVAVAN
         {
             try
             {
-                FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-                if (folderDlg.ShowDialog() == DialogResult.OK)
-                    txtBeyanPath.Text = folderDlg.SelectedPath;
+                using (FolderBrowserDialog folderDlg = new FolderBrowserDialog())
+                    if (folderDlg.ShowDialog() == DialogResult.OK)
+                        txtBeyanPath.Text = folderDlg.SelectedPath;
             }
             catch (Exception)
             {
@@ -388,9 +388,9 @@ namespace VELVAVAN
         {
             try
             {
-                FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-                if (folderDlg.ShowDialog() == DialogResult.OK)
-                    txtSskPath.Text = folderDlg.SelectedPath;
+                using (FolderBrowserDialog folderDlg = new FolderBrowserDialog())
+                    if (folderDlg.ShowDialog() == DialogResult.OK)
+                        txtSskPath.Text = folderDlg.SelectedPath;
             }
             catch (Exception)
             {
@@ -405,9 +405,9 @@ namespace VELVAVAN
         {
             try
             {
-                FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-                if (folderDlg.ShowDialog() == DialogResult.OK)
-                    txtGlnArsivPath.Text = folderDlg.SelectedPath;
+                using (FolderBrowserDialog folderDlg = new FolderBrowserDialog())
+                    if (folderDlg.ShowDialog() == DialogResult.OK)
+                        txtGlnArsivPath.Text = folderDlg.SelectedPath;
             }
             catch (Exception)
             {
@@ -421,9 +421,9 @@ namespace VELVAVAN
         {
             try
             {
-                FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-                if (folderDlg.ShowDialog() == DialogResult.OK)
-                    txtGdnArsivPath.Text = folderDlg.SelectedPath;
+                using (FolderBrowserDialog folderDlg = new FolderBrowserDialog())
+                    if (folderDlg.ShowDialog() == DialogResult.OK)
+                        txtGdnArsivPath.Text = folderDlg.SelectedPath;
             }
             catch (Exception)
             {
@@ -437,9 +437,9 @@ namespace VELVAVAN
         {
             try
             {
-                FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-                if (folderDlg.ShowDialog() == DialogResult.OK)
-                    txtTebPath.Text = folderDlg.SelectedPath;
+                using (FolderBrowserDialog folderDlg = new FolderBrowserDialog())
+                    if (folderDlg.ShowDialog() == DialogResult.OK)
+                        txtTebPath.Text = folderDlg.SelectedPath;
             }
             catch (Exception)
             {
@@ -483,7 +483,6 @@ namespace VELVAVAN
                 if (Directory.Exists(txtGdnArsivPath.Text))
                 {
                     Settings.Default.GdnArsivDcmntSavePath = txtGdnArsivPath.Text;
-                    Settings.Default.SaveGdnDcmntAuto = true;
                     isFilePath = true;
                 }
             }

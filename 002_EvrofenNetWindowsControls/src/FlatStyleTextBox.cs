@@ -121,8 +121,8 @@ namespace Evrofen.Net.Windows.Controls
             }
             else
             {
-                e.Graphics.DrawLine(_deactivatedPen, 0, ClientSize.Height - _activatedSize, ClientSize.Width,
-                    ClientSize.Height - _activatedSize);
+                e.Graphics.DrawLine(_deactivatedPen, 0, ClientSize.Height - _deactivatedSize, ClientSize.Width,
+                    ClientSize.Height - _deactivatedSize);
             }
 
             // Runs after the border and underline, so the text is drawn over them.
@@ -154,6 +154,8 @@ namespace Evrofen.Net.Windows.Controls
             set
             {
                 _password = value;
+                // The value already there is shown masked or plain at once.
+                UpdateText(_text);
                 Invalidate();
             }
         }
@@ -218,5 +220,15 @@ namespace Evrofen.Net.Windows.Controls
             Invalidate();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _borderPen.Dispose();
+                _activatedPen.Dispose();
+                _deactivatedPen.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -263,15 +263,16 @@ namespace VELVAVAN.Controls {
             try {
                 if (!string.IsNullOrEmpty(Properties.Settings.Default.EBirlikTc) && !string.IsNullOrEmpty(Properties.Settings.Default.EBirlikPassword)) {
                     ParentForm.ShowInProgress("Giriş Yapılıyor...");
-                    RequestReader.EBirlikLogin(Properties.Settings.Default.EBirlikTc, Properties.Settings.Default.EBirlikPassword);
+                    RequestReader.EBirlikLogin(Properties.Settings.Default.EBirlikTc, ParentForm.Security.DecSetting(Properties.Settings.Default.EBirlikPassword));
                     ParentForm.HideInProgress();
                 } else {
                     MessageBox.Show("Lütfen gerekli bilgileri doldurunuz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
                 // The progress indicator opened above is closed here too, so a failing login does
-                // not leave it showing.
+                // not leave it showing, and the failure is shown.
                 ParentForm.HideInProgress();
+                MessageBox.Show("Site açılamadı" + "\r\n" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

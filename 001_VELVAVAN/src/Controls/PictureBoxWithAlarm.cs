@@ -69,5 +69,16 @@ namespace VELVAVAN.Controls
                 pe.Graphics.DrawString(txt, Settings.Default.TextFont2, sBrush, (Width / 3F) * 2F + 12F, 13F, sf);
             }
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                fBrush.Dispose();
+                sBrush.Dispose();
+                sf.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
