@@ -205,10 +205,10 @@ namespace VELVAVAN
                                     mukellefs[i].EarsivMessage = result.Message == null ? string.Empty : result.Message.ToString();
                                 }
                             }
-                            // A null result comes from an empty response or any exception while
-                            // sending or parsing, or from data that cannot be read. It marks this taxpayer and stops the loop.
-                            // Earlier taxpayers keep their results, and later ones are never
-                            // queried.
+                            // A null result comes from an empty response, any exception while
+                            // sending or parsing, or data that cannot be read. It marks this
+                            // taxpayer and stops the loop. Earlier taxpayers keep their results,
+                            // and later ones are never queried.
                             if (result == null)
                             {
                                 mukellefs[i].EarsivMessage = "Sistem hatası";
@@ -219,7 +219,7 @@ namespace VELVAVAN
                         // view hidden and the popup closed in every case.
                         is_send_request = true;
                         ParentForm.ParentForm.HideInProgress();
-                        Helpers.CloseOnItsThread(this);
+                        Helpers.OnItsThread(this, Close);
                     }).Start();
                 }
             }
@@ -343,7 +343,7 @@ namespace VELVAVAN
                         }
                         is_send_request = true;
                         ParentForm.ParentForm.HideInProgress();
-                        Helpers.CloseOnItsThread(this);
+                        Helpers.OnItsThread(this, Close);
                     }).Start();
                 }
             }

@@ -243,7 +243,7 @@ namespace VELVAVAN
                          ParentForm.ParentForm.HideInProgress();
                          // Close and HideInProgress are called at the end of the worker thread and
                          // run on the thread that opened the form.
-                         Helpers.CloseOnItsThread(this);
+                         Helpers.OnItsThread(this, Close);
                      }));
                     worker.Start();
                 }

@@ -36,18 +36,22 @@ namespace VELVAVAN
         }
 
         /// <summary>
-        /// Closes a form from a query thread on the thread that shows it; one that was closed
-        /// meanwhile is left as it is.
+        /// The download and query threads show their progress, load pages and close their popups
+        /// through this: called on another thread than the control's, the action runs on the
+        /// control's thread and true is returned. A control that has closed meanwhile is left as it is.
         /// </summary>
-        public static void CloseOnItsThread(Form form)
+        public static bool OnItsThread(Control control, Action action)
         {
+            if (!control.InvokeRequired)
+                return false;
             try
             {
-                form.Invoke(new Action(form.Close));
+                control.Invoke(action);
             }
             catch (Exception)
             {
             }
+            return true;
         }
 
         private static FontFamily GetFamily(byte[] fontData)

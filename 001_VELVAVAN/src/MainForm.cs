@@ -151,7 +151,7 @@ namespace VELVAVAN
 
         public void LoadMainPage()
         {
-            if (OnFormThread(LoadMainPage))
+            if (Helpers.OnItsThread(this, LoadMainPage))
                 return;
             // Each page takes the form's size when shown. FullScreen resizes only the current
             // page, so others pick up the new size on their next load.
@@ -217,7 +217,7 @@ namespace VELVAVAN
 
         public void ShowInProgress(string message)
         {
-            if (OnFormThread(() => ShowInProgress(message)))
+            if (Helpers.OnItsThread(this, () => ShowInProgress(message)))
                 return;
             // The designer adds only InProgressControl, so fewer than two controls means no page
             // has been loaded yet.
@@ -237,7 +237,7 @@ namespace VELVAVAN
 
         public void ChangeMessageProgress(string message)
         {
-            if (OnFormThread(() => ChangeMessageProgress(message)))
+            if (Helpers.OnItsThread(this, () => ChangeMessageProgress(message)))
                 return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
@@ -246,7 +246,7 @@ namespace VELVAVAN
 
         public void SetProgressStatus(string status, int progressValue)
         {
-            if (OnFormThread(() => SetProgressStatus(status, progressValue)))
+            if (Helpers.OnItsThread(this, () => SetProgressStatus(status, progressValue)))
                 return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
@@ -258,7 +258,7 @@ namespace VELVAVAN
 
         public void SetProgStatusPopup(string status, string mukellef1,string mukellef2, int progressValue)
         {
-            if (OnFormThread(() => SetProgStatusPopup(status, mukellef1, mukellef2, progressValue)))
+            if (Helpers.OnItsThread(this, () => SetProgStatusPopup(status, mukellef1, mukellef2, progressValue)))
                 return;
             if (this.Controls.Count < 2)//bazen hata veriyordu 
                 return;
@@ -272,7 +272,7 @@ namespace VELVAVAN
         }
         public void HideInProgress()
         {
-            if (OnFormThread(HideInProgress))
+            if (Helpers.OnItsThread(this, HideInProgress))
                 return;
             // Hiding brings _currentPage back to index 0, which needs a page already in Controls.
             if (this.Controls.Count < 2)//bazen hata veriyordu 
@@ -784,23 +784,6 @@ namespace VELVAVAN
         {
             if (_currentPage != null && Controls.Contains(_currentPage))
                 Controls.Remove(_currentPage);
-        }
-
-        /// <summary>
-        /// The download threads show their progress and load pages through the methods above: on
-        /// another thread the action is passed to the form's thread and true returned. A form that
-        /// has closed meanwhile is left as it is.
-        /// </summary>
-        private bool OnFormThread(Action action)
-        {
-            if (!InvokeRequired)
-                return false;
-            try
-            {
-                Invoke(action);
-            }
-            catch (Exception) { }
-            return true;
         }
 
         /// <summary>
