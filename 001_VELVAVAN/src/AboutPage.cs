@@ -145,8 +145,8 @@ namespace VELVAVAN
         {
             // The licence agreement opens as a modal dialog and blocks this page until it is
             // closed.
-            FrmLisancePopup lisance = new FrmLisancePopup();
-            lisance.ShowDialog();
+            using (FrmLisancePopup lisance = new FrmLisancePopup())
+                lisance.ShowDialog();
         }
 
         private void AboutPage_SizeChanged(object sender, EventArgs e)

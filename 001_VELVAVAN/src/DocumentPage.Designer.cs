@@ -254,7 +254,7 @@ namespace VELVAVAN
                     {
                         resultModel = await HttpService.GetGibFiles(req);
                     }
-                    catch (Exception) { }
+                    catch (Exception) { resultModel = null; }
 
                     bool saveAuto = Properties.Settings.Default.SaveDocumentAuto;
                     string saveDir = Properties.Settings.Default.DocumentSavePath + "\\" + ParentForm.Service.CurrentDate.Year.ToString();

@@ -102,8 +102,9 @@ namespace VELVAVAN
         {
             try
             {
-                var pen = new Pen(new SolidBrush(Color.FromArgb(208, 225, 255)), 1);
-                e.Graphics.DrawLine(pen, e.RowBounds.Left, e.RowBounds.Bottom - 1, e.RowBounds.Right, e.RowBounds.Bottom - 1);
+                using (var brush = new SolidBrush(Color.FromArgb(208, 225, 255)))
+                using (var pen = new Pen(brush, 1))
+                    e.Graphics.DrawLine(pen, e.RowBounds.Left, e.RowBounds.Bottom - 1, e.RowBounds.Right, e.RowBounds.Bottom - 1);
             }
             catch (Exception) { }
         }

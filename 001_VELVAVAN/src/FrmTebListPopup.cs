@@ -145,7 +145,9 @@ namespace VELVAVAN
             {
                 // Bottom - 1 keeps the line inside the row's bounds. With CellBorderStyle None,
                 // this is the only row separator.
-                e.Graphics.DrawLine(new Pen(new SolidBrush(Color.FromArgb(208, 225, 255)), 1),
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(208, 225, 255)))
+                using (Pen pen = new Pen(brush, 1))
+                    e.Graphics.DrawLine(pen,
                     e.RowBounds.Left,
                     e.RowBounds.Bottom - 1,
                     e.RowBounds.Right,

@@ -221,8 +221,8 @@ namespace VELVAVAN {
                 } else {
                     openURL("https://ebeyanname.gib.gov.tr/dispatch?cmd=LOGIN&TOKEN=" + RequestReader._token);
                 }
-            } catch (Exception) {
-
+            } catch (Exception ex) {
+                MessageBox.Show("Site açılamadı" + "\r\n" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

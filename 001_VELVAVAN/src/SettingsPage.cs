@@ -451,6 +451,7 @@ namespace VELVAVAN
         /// </summary>
         private void btnDizin_Click(object sender, EventArgs e)
         {
+            isFilePath = false;
             if (!String.IsNullOrEmpty(txtBeyanPath.Text))
             {
                 if (Directory.Exists(txtBeyanPath.Text))

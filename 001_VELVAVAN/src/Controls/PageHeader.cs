@@ -255,7 +255,8 @@ namespace VELVAVAN.Controls {
                     // call has to follow it.
                     openURL(string.Format("https://ebeyanname.gib.gov.tr/dispatch?cmd=LOGIN&TOKEN={0}", RequestReader._token));
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
+                MessageBox.Show("Site açılamadı" + "\r\n" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
