@@ -7,7 +7,7 @@ set -e
 data="$(realpath "${1:-$(dirname "$0")/stubs/DesktopService/sample-data.json}")"
 cd "$(dirname "$0")"
 root="$PWD"
-bin="$root/001_VELVAVAN/bin/Debug/net48"
+bin="$root/VELVAVAN/bin/Debug/net48"
 service="$root/stubs/DesktopService/bin/Debug/net48/DesktopService.exe"
 [ -f "$bin/VELVAVAN.exe" ] && [ -f "$service" ] || dotnet build VELVAVAN.sln
 port="${VELVAVAN_PORT:-5080}"
