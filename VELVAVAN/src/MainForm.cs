@@ -373,9 +373,8 @@ namespace VELVAVAN
         {
             try
             {
-                // WindowState is compared by name; anything other than Normal, including
-                // Minimized, switches back to Normal.
-                if (WindowState.ToString() == "Normal")
+                // Anything other than Normal, including Minimized, switches back to Normal.
+                if (WindowState == FormWindowState.Normal)
                 {
                     WindowState = FormWindowState.Maximized;
                 }
@@ -416,7 +415,7 @@ namespace VELVAVAN
             ShowInProgress("Giriş Yapılıyor...");
             try
             {
-                OpenURL2("https://agiris.luca.com.tr/LUCASSO/giris.erp?opr=giris&musteriNo=" + Settings.Default.LUCANumber + "&kullaniciAdi=" + Service.LUCAUserName + "&parola=" + Service.LUCAPassword + "&dil=1&btnSubmit=Giri%FE");
+                OpenURL("https://agiris.luca.com.tr/LUCASSO/giris.erp?opr=giris&musteriNo=" + Settings.Default.LUCANumber + "&kullaniciAdi=" + Service.LUCAUserName + "&parola=" + Service.LUCAPassword + "&dil=1&btnSubmit=Giri%FE");
             }
             catch (Exception ex)
             {
@@ -460,8 +459,8 @@ namespace VELVAVAN
             ShowInProgress("Dosyalar indiriliyor.");
             new Thread(() =>
             {
-                bool biddle = Settings.Default.SaveSGKDocumentAuto;
-                string biddlePath = Settings.Default.SGKDocumentSavePath;
+                bool saveAuto = Settings.Default.SaveSGKDocumentAuto;
+                string saveDir = Settings.Default.SGKDocumentSavePath;
                 string tempDir = Application.StartupPath + Service.TempDir;
                 if (!Directory.Exists(tempDir))
                     Directory.CreateDirectory(tempDir);
@@ -527,11 +526,11 @@ namespace VELVAVAN
                                             fs.Write(item.Value, 0, item.Value.Length);
                                         }
                                     }
-                                    if (biddle)
+                                    if (saveAuto)
                                     {
                                         // The folder repeats month and year: month 3 gives "03
                                         // <year>- 03 <year>".
-                                        string savePath = biddlePath + @"\" + sd.Year + @"\" + row["Ad"] + @"\" + sd.ToString("MM yyyy- MM yyyy") + @"\SGK_" + (type == "th" ? "tahakkuk" : "hizmet_listesi_") + no + ".pdf";
+                                        string savePath = saveDir + @"\" + sd.Year + @"\" + row["Ad"] + @"\" + sd.ToString("MM yyyy- MM yyyy") + @"\SGK_" + (type == "th" ? "tahakkuk" : "hizmet_listesi_") + no + ".pdf";
                                         if (!Directory.Exists(Path.GetDirectoryName(savePath)))
                                             Directory.CreateDirectory(Path.GetDirectoryName(savePath));
                                         // File.Delete does not throw when the file is absent.
@@ -619,8 +618,8 @@ namespace VELVAVAN
             ShowInProgress("Dosyalar indiriliyor.");
             new Thread(() =>
             {
-                bool biddle = Settings.Default.SaveSGKDocumentAuto;
-                string biddlePath = Settings.Default.SGKDocumentSavePath;
+                bool saveAuto = Settings.Default.SaveSGKDocumentAuto;
+                string saveDir = Settings.Default.SGKDocumentSavePath;
                 string tempDir = Application.StartupPath + Service.TempDir;
                 if (!Directory.Exists(tempDir))
                     Directory.CreateDirectory(tempDir);
@@ -670,17 +669,17 @@ namespace VELVAVAN
                                             fs.Write(item.Value, 0, item.Value.Length);
                                         }
                                     }
-                                    if (biddle)
+                                    if (saveAuto)
                                     {
                                         // This repeats the month/year rule of the request, so the
                                         // saved copy lands in the same period as the temp file
                                         // name.
                                         string downMonth = sd.Month != prev.Month?prev.Month.ToString().PadLeft(2, '0') : sd.Month.ToString().PadLeft(2, '0');
                                         string downYear = sd.Year != prev.Year?prev.Year.ToString():sd.Year.ToString();
-                                        DateTime sd2 = new DateTime(int.Parse(downYear), int.Parse(downMonth), 1);
+                                        DateTime savePeriod = new DateTime(int.Parse(downYear), int.Parse(downMonth), 1);
                                        
 
-                                        string savePath = biddlePath + @"\" + sd2.Year + @"\" + dr["Ad"] + @"\" + sd2.ToString("MM yyyy- MM yyyy") + @"\SGK_" + (type == "th" ? "tahakkuk" : "hizmet_listesi_") + no + ".pdf";
+                                        string savePath = saveDir + @"\" + savePeriod.Year + @"\" + dr["Ad"] + @"\" + savePeriod.ToString("MM yyyy- MM yyyy") + @"\SGK_" + (type == "th" ? "tahakkuk" : "hizmet_listesi_") + no + ".pdf";
                                         if (!Directory.Exists(Path.GetDirectoryName(savePath)))
                                             Directory.CreateDirectory(Path.GetDirectoryName(savePath));
                                         System.IO.File.Delete(savePath);
@@ -740,8 +739,8 @@ namespace VELVAVAN
         private string prepFileName(string tempDir, DateTime sd, string id, string no, string type)
         {
             // The month and year are those of sd, the period asked for. Example: sd in April gives
-            // downMonth "04". With id 7, no "12" and type "th", the name is "70
-            // 4<year>12th_7_04-<year>_sgkth.pdf" without the space.
+            // downMonth "04". With id 7, no "12" and type "th", the name is
+            // "704<year>12th_7_04-<year>_sgkth.pdf".
             string downMonth = sd.Month.ToString().PadLeft(2, '0');
             string downYear = sd.Year.ToString();
             string fileName = tempDir + @"\" + id + downMonth + downYear + no + type + "_" + id + "_" + downMonth + "-" + downYear + "_sgk" + type + ".pdf";
@@ -834,8 +833,7 @@ namespace VELVAVAN
                             new FileStream(".\\Velvavan.lic", FileMode.Open)))
                     {
                         size = fs.Read(data, 0, data.Length);
-                        byte[] k = Security.Dec(data.Take(size).ToArray());
-                        Security.Key = k;
+                        Security.Key = Security.Dec(data.Take(size).ToArray());
                     }
                     return true;
                 }
@@ -887,7 +885,7 @@ namespace VELVAVAN
         }
 
        
-        private void OpenURL2(string url)
+        private void OpenURL(string url)
         {
             try
             {

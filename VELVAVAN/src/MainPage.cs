@@ -22,8 +22,8 @@ namespace VELVAVAN {
         /// Size at the last resize. MainPage_SizeChanged scales by new size over this previous
         /// size, not over the original size.
         /// </summary>
-        private float firstWidth;
-        private float firstHeight;
+        private float lastWidth;
+        private float lastHeight;
         /// <summary>
         /// Stays true until the first DataUpdated call, so the "Veriler alınıyor" indicator is
         /// shown once and hidden once.
@@ -45,8 +45,8 @@ namespace VELVAVAN {
 
             // Read after InitializeComponent, so the baseline is the designer size of 1140x768
             // rather than the control default.
-            this.firstWidth = this.Size.Width;
-            this.firstHeight = this.Size.Height;
+            this.lastWidth = this.Size.Width;
+            this.lastHeight = this.Size.Height;
         }
 
         public void PageLoadCompleted() {
@@ -86,33 +86,33 @@ namespace VELVAVAN {
         public void DataUpdated(ServiceResult sr) {
             try {
                 if (sr == ServiceResult.Successful) {
-                    int mCount = 0;
-                    int taxpCount = 0;
+                    int musteriCount = 0;
+                    int subeCount = 0;
                     // Rows whose FirmaId is "0" count as clients and all other rows count as
                     // branches. An empty list gives 0 and 0.
                     for (int i = 0; i < ParentForm.Service.TaxPayerList.Rows.Count; i++) {
                         if (ParentForm.Service.TaxPayerList.Rows[i]["FirmaId"].ToString() == "0") {
-                            mCount++;
+                            musteriCount++;
                         } else {
-                            taxpCount++;
+                            subeCount++;
                         }
                     }
 
-                    // taxpCount is tested first, so zero branches gives 0 even when there are
+                    // subeCount is tested first, so zero branches gives 0 even when there are
                     // clients. For example, 3 clients and 5 branches give 65, while 5 clients and
                     // 3 branches give 35.
-                    if (taxpCount == 0) {
+                    if (subeCount == 0) {
                         this.circularProgressBar1.Value = 0;
-                    } else if (mCount == taxpCount) {
+                    } else if (musteriCount == subeCount) {
                         this.circularProgressBar1.Value = 50;
-                    } else if (mCount > taxpCount) {
+                    } else if (musteriCount > subeCount) {
                         this.circularProgressBar1.Value = 35;
                     } else {
                         this.circularProgressBar1.Value = 65;
                     }
 
-                    lblMustCount.Text = mCount.ToString() + " MÜŞTERİ";
-                    lblSubeCount.Text = taxpCount.ToString() + " ŞUBE";
+                    lblMustCount.Text = musteriCount.ToString() + " MÜŞTERİ";
+                    lblSubeCount.Text = subeCount.ToString() + " ŞUBE";
                     // A zero or negative count both show "0".
                     if (ParentForm.Service.UnreadMessageCount > 0) {
                         lblMessageCount.Text = ParentForm.Service.UnreadMessageCount.ToString();
@@ -285,21 +285,21 @@ namespace VELVAVAN {
                 // The font autoscale inside InitializeComponent resizes the page and scales its
                 // tiles before the constructor reads the baseline; dividing by that zero would
                 // scale every tile to infinity. Only the header and footer follow the width.
-                if (firstWidth == 0) {
+                if (lastWidth == 0) {
                     this.pageFooter1.Width = this.Width;
                     this.pageHeader1.Width = this.Width;
                     return;
                 }
                 // This is the ratio to the previous size. For example, going from 1140 to 1368
                 // wide gives an x_perc of 1.2.
-                float x_perc = (float)this.Size.Width / (float)firstWidth;
-                float y_perc = (float)this.Size.Height / (float)firstHeight;
+                float x_perc = this.Size.Width / lastWidth;
+                float y_perc = this.Size.Height / lastHeight;
 
                 SizeF ratio = new SizeF(x_perc, y_perc);
 
                 // Stored before scaling, so the next resize is measured from this size.
-                firstWidth = this.Size.Width;
-                firstHeight = this.Size.Height;
+                lastWidth = this.Size.Width;
+                lastHeight = this.Size.Height;
                 foreach (Control ctrl in this.Controls) {
                     // The header and footer are excluded here and are instead widened to
                     // this.Width at the end.
@@ -313,7 +313,7 @@ namespace VELVAVAN {
 
                 // Normal restores the 10 point fonts and the designer position of lblmuslist. Any
                 // other window state uses the 12 point set.
-                if (ParentForm.WindowState.ToString() == "Normal") {
+                if (ParentForm.WindowState == FormWindowState.Normal) {
                     lblprogram.Font = fontdosis_10;
                     lblmusteri.Font = fontdosis_10;
                     lblweb.Font = fontdosis_10;
