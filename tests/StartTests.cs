@@ -259,7 +259,7 @@ namespace VELVAVAN.Tests
                     shown[0] = f.lblID.Text + " " + f.lblCompanyName.Text + " " + f.lblTaxLocation.Text;
                     f.btnSave.PerformClick();
                     shown[1] = f.lblID.Text + " " + f.btnSave.Text;
-                    f.btnSkip.PerformClick();
+                    f.btnSaveAll.PerformClick();
                 });
                 app.Main("ali", "pw");
                 Ui.Until(() => shown[1] != null && !Application.OpenForms.OfType<TaxPayerSaveForm>().Any());

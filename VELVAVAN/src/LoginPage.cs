@@ -96,9 +96,9 @@ namespace VELVAVAN
 
         public bool checkAndCloseIfUpdateApplied()
         {
-            ulong lastVer = ulong.Parse(string.Join("", ParentForm.Service.CurrentVersion.Split('.').Select(i => i.PadLeft(3, '0')).ToArray()));
-            ulong currVer = ulong.Parse(string.Join("", ParentForm.Service.LastProgramVersion.Split('.').Select(i => i.PadLeft(3, '0')).ToArray()));
-            if (lastVer < currVer)
+            ulong currVer = ulong.Parse(string.Join("", ParentForm.Service.CurrentVersion.Split('.').Select(i => i.PadLeft(3, '0')).ToArray()));
+            ulong lastVer = ulong.Parse(string.Join("", ParentForm.Service.LastProgramVersion.Split('.').Select(i => i.PadLeft(3, '0')).ToArray()));
+            if (currVer < lastVer)
             {
                 if (ParentForm.Service.LastProgramVersion == VELVAVAN.Properties.Settings.Default.UpdateVersion && VELVAVAN.Properties.Settings.Default.RememberUpdate == false)
                 {
@@ -186,8 +186,7 @@ namespace VELVAVAN
                         }
                         if (!VELVAVAN.Properties.Settings.Default.IsKvkk)
                         {
-                            var IsKvkk = ParentForm.Service.UpdateIsKvkk();
-                            VELVAVAN.Properties.Settings.Default.IsKvkk = IsKvkk;
+                            VELVAVAN.Properties.Settings.Default.IsKvkk = ParentForm.Service.UpdateIsKvkk();
                             VELVAVAN.Properties.Settings.Default.Save();
                         }
                         if (checkAndCloseIfUpdateApplied())
@@ -245,7 +244,7 @@ namespace VELVAVAN
                     {
                         ZipArchiveEntry fEntry = zip.Entries.Where(x => x.Name.Contains("msi")).First();
                         filePath = Path.Combine(filePath, fEntry.Name);
-                        ZipFileExtensions.ExtractToFile(fEntry, filePath, true);
+                        fEntry.ExtractToFile(filePath, true);
                     }
                 }
                 return Install(filePath);

@@ -19,7 +19,7 @@ namespace VELVAVAN
 
 		public FlatStyleButton btnSave;
 
-		public FlatStyleButton btnSkip;
+		public FlatStyleButton btnSaveAll;
 
 		public FlatStyleLabel flatStyleLabel1;
 
@@ -78,7 +78,7 @@ namespace VELVAVAN
 			flatStyleLabel4.Font = font;
 			flatStyleLabel23.Font = font;
 			lblTaxLocation.Font = font;
-			btnSkip.Font = font;
+			btnSaveAll.Font = font;
 			btnSave.Font = font;
 		}
 
@@ -90,7 +90,7 @@ namespace VELVAVAN
 			lblID.Text = TaxPayerList[currentIndex][0];
 			lblCompanyName.Text = TaxPayerList[currentIndex][2];
 			lblTaxLocation.Text = TaxPayerList[currentIndex][1];
-			btnSkip.Visible = TaxPayerList.Count > currentIndex;
+			btnSaveAll.Visible = TaxPayerList.Count > currentIndex;
 			btnSave.Text = string.Format("Kaydet ({0} / {1})", currentIndex + 1, TaxPayerList.Count);
 			// In save-all mode this and btnSave_Click recurse, one stack level per record, until
 			// the last save closes the form or one fails.
@@ -102,20 +102,20 @@ namespace VELVAVAN
 
 		public void btnSave_Click(object sender, EventArgs e)
 		{
-			string text = TaxPayerList[currentIndex][0].ToString();
-			string text2 = "";
+			string taxNo = TaxPayerList[currentIndex][0];
+			string sirketMi = "";
 			// 10 characters send "1", 11 send "0", and any other length sends an empty string.
-			if (text.Length == 10)
+			if (taxNo.Length == 10)
 			{
-				text2 = "1";
+				sirketMi = "1";
 			}
-			else if (text.Length == 11)
+			else if (taxNo.Length == 11)
 			{
-				text2 = "0";
+				sirketMi = "0";
 			}
 			// Columns are 0 number, 1 tax office, 2 name. On false currentIndex stays put, so the
 			// same record is retried.
-			if (ParentForm.Service.AddTaxPayer(TaxPayerList[currentIndex][2], "", "", TaxPayerList[currentIndex][0], TaxPayerList[currentIndex][1], "", "", "", "", "", "", text2, "", "", "", "", "0", ""))
+			if (ParentForm.Service.AddTaxPayer(TaxPayerList[currentIndex][2], "", "", TaxPayerList[currentIndex][0], TaxPayerList[currentIndex][1], "", "", "", "", "", "", sirketMi, "", "", "", "", "0", ""))
 			{
 				currentIndex++;
 				if (currentIndex == TaxPayerList.Count)
@@ -133,7 +133,7 @@ namespace VELVAVAN
 			}
 		}
 
-		public void btnSkip_Click(object sender, EventArgs e)
+		public void btnSaveAll_Click(object sender, EventArgs e)
 		{
 			_saveAll = true;
 			preparePage();
@@ -145,7 +145,7 @@ namespace VELVAVAN
 			{
 				CreateParams createParams = base.CreateParams;
 				// 0x20000 is CS_DROPSHADOW, shadowing the borderless form.
-				createParams.ClassStyle |= 131072;
+				createParams.ClassStyle |= 0x20000;
 				return createParams;
 			}
 		}
@@ -163,7 +163,7 @@ namespace VELVAVAN
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(TaxPayerSaveForm));
 			btnSave = new FlatStyleButton();
-			btnSkip = new FlatStyleButton();
+			btnSaveAll = new FlatStyleButton();
 			flatStyleLabel1 = new FlatStyleLabel();
 			flatStyleLabel2 = new FlatStyleLabel();
 			flatStyleLabel3 = new FlatStyleLabel();
@@ -195,24 +195,24 @@ namespace VELVAVAN
 			btnSave.Text = "Kaydet";
 			btnSave.UseVisualStyleBackColor = false;
 			btnSave.Click += btnSave_Click;
-			btnSkip.ApplySameColorWithBorder = true;
-			btnSkip.BackColor = Color.FromArgb(0, 216, 117);
-			btnSkip.BorderColor = Color.FromArgb(0, 216, 117);
-			btnSkip.BorderSize = 1;
-			btnSkip.Cursor = Cursors.Hand;
-			btnSkip.FlatAppearance.BorderColor = Color.FromArgb(0, 216, 117);
-			btnSkip.FlatAppearance.MouseDownBackColor = Color.FromArgb(0, 216, 117);
-			btnSkip.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 216, 117);
-			btnSkip.FlatStyle = FlatStyle.Flat;
-			btnSkip.Font = new Font("Calibri", 12f, FontStyle.Regular, GraphicsUnit.Point, 162);
-			btnSkip.ForeColor = Color.White;
-			btnSkip.Location = new Point(378, 175);
-			btnSkip.Name = "btnSkip";
-			btnSkip.Size = new Size(148, 38);
-			btnSkip.TabIndex = 15;
-			btnSkip.Text = "Hepsini Kaydet";
-			btnSkip.UseVisualStyleBackColor = false;
-			btnSkip.Click += btnSkip_Click;
+			btnSaveAll.ApplySameColorWithBorder = true;
+			btnSaveAll.BackColor = Color.FromArgb(0, 216, 117);
+			btnSaveAll.BorderColor = Color.FromArgb(0, 216, 117);
+			btnSaveAll.BorderSize = 1;
+			btnSaveAll.Cursor = Cursors.Hand;
+			btnSaveAll.FlatAppearance.BorderColor = Color.FromArgb(0, 216, 117);
+			btnSaveAll.FlatAppearance.MouseDownBackColor = Color.FromArgb(0, 216, 117);
+			btnSaveAll.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 216, 117);
+			btnSaveAll.FlatStyle = FlatStyle.Flat;
+			btnSaveAll.Font = new Font("Calibri", 12f, FontStyle.Regular, GraphicsUnit.Point, 162);
+			btnSaveAll.ForeColor = Color.White;
+			btnSaveAll.Location = new Point(378, 175);
+			btnSaveAll.Name = "btnSaveAll";
+			btnSaveAll.Size = new Size(148, 38);
+			btnSaveAll.TabIndex = 15;
+			btnSaveAll.Text = "Hepsini Kaydet";
+			btnSaveAll.UseVisualStyleBackColor = false;
+			btnSaveAll.Click += btnSaveAll_Click;
 			flatStyleLabel1.BackColor = Color.Transparent;
 			flatStyleLabel1.DataBindings.Add(new Binding("Font", Settings.Default, "TextFont1", true, DataSourceUpdateMode.OnPropertyChanged));
 			flatStyleLabel1.Font = Settings.Default.TextFont1;
@@ -323,7 +323,7 @@ namespace VELVAVAN
 			Controls.Add(flatStyleLabel3);
 			Controls.Add(flatStyleLabel2);
 			Controls.Add(flatStyleLabel1);
-			Controls.Add(btnSkip);
+			Controls.Add(btnSaveAll);
 			Controls.Add(btnSave);
 			FormBorderStyle = FormBorderStyle.None;
 			Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
