@@ -9,8 +9,8 @@ namespace VELVAVAN
 {
     public class AboutPage : UserControl, IPage
     {
-        private float firstWidth;
-        private float firstHeight;
+        private float lastWidth;
+        private float lastHeight;
         public System.ComponentModel.IContainer components;
         private VELVAVAN.Controls.PageHeader pageHeader1;
         private VELVAVAN.Controls.PageFooter pageFooter1;
@@ -48,8 +48,8 @@ namespace VELVAVAN
             this.pageFooter1.ParentForm = parentForm;
             // The baseline is captured after InitializeComponent, so the first resize is measured
             // from the designer size of 1140x768.
-            firstWidth = Size.Width;
-            firstHeight = Size.Height;
+            lastWidth = Size.Width;
+            lastHeight = Size.Height;
             setDesign();
         }
 
@@ -118,27 +118,27 @@ namespace VELVAVAN
         {
             // The designer's Calibri fonts are replaced by embedded fonts. Headings get 35pt and
             // the other labels get 15pt.
-            System.Drawing.Font DosisB3 = Helpers.GetFont(35F, FontStyle.Regular, Properties.Resources.PTN57F);
-            System.Drawing.Font DosisMedium2 = Helpers.GetFont(15F, FontStyle.Regular, Properties.Resources.Dosis_Medium);
-            label2.Font = DosisB3;
-            flatStyleLabel2.Font = DosisMedium2;
-            flatStyleLabel4.Font = DosisMedium2;
-            lblUser.Font = DosisMedium2;
-            flatStyleLabel1.Font = DosisMedium2;
-            flatStyleLabel5.Font = DosisMedium2;
-            lblWeb.Font = DosisMedium2;
-            flatStyleLabel3.Font = DosisMedium2;
-            flatStyleLabel6.Font = DosisMedium2;
-            lblVersion.Font = DosisMedium2;
-            label1.Font = DosisB3;
-            flatStyleLabel12.Font = DosisMedium2;
-            flatStyleLabel8.Font = DosisMedium2;
-            flatStyleLabel7.Font = DosisMedium2;
-            flatStyleLabel9.Font = DosisMedium2;
-            flatStyleLabel10.Font = DosisMedium2;
-            flatStyleLabel13.Font = DosisMedium2;
-            flatStyleLabel11.Font = DosisMedium2;
-            btnUpdate.Font = DosisMedium2;
+            System.Drawing.Font headingFont = Helpers.GetFont(35F, FontStyle.Regular, Properties.Resources.PTN57F);
+            System.Drawing.Font textFont = Helpers.GetFont(15F, FontStyle.Regular, Properties.Resources.Dosis_Medium);
+            label2.Font = headingFont;
+            flatStyleLabel2.Font = textFont;
+            flatStyleLabel4.Font = textFont;
+            lblUser.Font = textFont;
+            flatStyleLabel1.Font = textFont;
+            flatStyleLabel5.Font = textFont;
+            lblWeb.Font = textFont;
+            flatStyleLabel3.Font = textFont;
+            flatStyleLabel6.Font = textFont;
+            lblVersion.Font = textFont;
+            label1.Font = headingFont;
+            flatStyleLabel12.Font = textFont;
+            flatStyleLabel8.Font = textFont;
+            flatStyleLabel7.Font = textFont;
+            flatStyleLabel9.Font = textFont;
+            flatStyleLabel10.Font = textFont;
+            flatStyleLabel13.Font = textFont;
+            flatStyleLabel11.Font = textFont;
+            btnUpdate.Font = textFont;
         }
 
         private void flatStyleLabel11_Click(object sender, EventArgs e)
@@ -156,7 +156,7 @@ namespace VELVAVAN
                 // The font autoscale inside InitializeComponent resizes the page before the
                 // constructor reads the baseline; dividing by that zero would scale every control
                 // to infinity. Only the header and footer follow the width.
-                if (firstWidth == 0)
+                if (lastWidth == 0)
                 {
                     this.pageFooter1.Width = this.Width;
                     this.pageHeader1.Width = this.Width;
@@ -165,13 +165,13 @@ namespace VELVAVAN
                 // Ratios are taken against the previous size, not the designer size, so each
                 // resize scales from the current layout. For example, a width going from 1140 to
                 // 1368 gives 1.2.
-                float newx = (this.Size.Width / firstWidth);
-                float newy = (this.Size.Height / firstHeight);
+                float newx = (this.Size.Width / lastWidth);
+                float newy = (this.Size.Height / lastHeight);
                 SizeF s = new SizeF(newx, newy);
                 // The baseline moves to the new size, so the next resize yields only its own step
                 // ratio.
-                firstWidth = this.Size.Width;
-                firstHeight = this.Size.Height;
+                lastWidth = this.Size.Width;
+                lastHeight = this.Size.Height;
                 foreach (Control c in this.Controls)
                 {
                     // The header and footer are skipped here; they only get the page width below.

@@ -52,8 +52,8 @@ namespace VELVAVAN
             listTaxPayer.Columns.Add("Dönem", 148, HorizontalAlignment.Center);
             listTaxPayer.Columns.Add("Durum", 108, HorizontalAlignment.Center);
             listTaxPayer.ColumnWidthChanging += ListTaxPayer_ColumnWidthChanging;
-            firstWidth = this.Size.Width;
-            firstHeight = this.Size.Height;
+            lastWidth = this.Size.Width;
+            lastHeight = this.Size.Height;
         }
 
         private void ListTaxPayer_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
@@ -79,7 +79,7 @@ namespace VELVAVAN
 
         #endregion
 
-        #region Faceless properties
+        #region IPage properties
 
         public MainForm ParentForm { get; set; }
         #endregion
@@ -231,12 +231,11 @@ namespace VELVAVAN
 
                     if (requestList.Count > index + 10)
                     {
-                        rfList = (from r in requestList.Skip(index).Take(10) select r).ToArray();
+                        rfList = requestList.Skip(index).Take(10).ToArray();
                     }
                     else
                     {
-                        rfList = (from r in requestList.Skip(index)
-                                  select r).ToArray();
+                        rfList = requestList.Skip(index).ToArray();
                     }
                     index += rfList.Length;
                     progressValue = index * 100 / requestList.Count;
@@ -290,14 +289,14 @@ namespace VELVAVAN
                                             try
                                             {
 
-                                                var pytData = rows[0];
-                                                if (pytData["Status"].ToString().ToLower() != "onaylandı")
+                                                var docRow = rows[0];
+                                                if (docRow["Status"].ToString().ToLower() != "onaylandı")
                                                 {
                                                     continue;
                                                 }
-                                                var compName = pytData["CompanyName"].ToString();
-                                                var season = pytData["Season"].ToString().Replace("/", " ");
-                                                var docType = pytData["DocType"].ToString();
+                                                var compName = docRow["CompanyName"].ToString();
+                                                var season = docRow["Season"].ToString().Replace("/", " ");
+                                                var docType = docRow["DocType"].ToString();
                                                 var uniqueId = item.Key.Substring(0, item.Key.Length - 2);
                                                 var destFile = saveDir + "\\" + compName + "\\" + season + "\\" + docType + (item.Key.EndsWith("by") ? "_beyanname" : "_tahakkuk") + "_" + uniqueId;
                                                 if (!IsUnderFolder(saveDir, destFile + ".pdf"))
@@ -431,25 +430,24 @@ namespace VELVAVAN
 
                          if (requestList.Count > index + 10)
                          {
-                             rfList = (from r in requestList.Skip(index).Take(10) select r).ToArray();
+                             rfList = requestList.Skip(index).Take(10).ToArray();
                          }
                          else
                          {
-                             rfList = (from r in requestList.Skip(index)
-                                       select r).ToArray();
+                             rfList = requestList.Skip(index).ToArray();
                          }
                          index += rfList.Length;
                          progressValue = index * 100 / requestList.Count;
                          ParentForm.SetProgressStatus(index.ToString() + " / " + requestList.Count.ToString(), progressValue);
 
-                         Dictionary<string, byte[]> req = ParentForm.Service.GetFiles(rfList);
+                         Dictionary<string, byte[]> files = ParentForm.Service.GetFiles(rfList);
                          bool saveAuto = Properties.Settings.Default.SaveDocumentAuto;
                          string saveDir = Properties.Settings.Default.DocumentSavePath + "\\" + ParentForm.Service.CurrentDate.Year.ToString();
                          bool uploadServer = true;
 
-                         if (req != null)
+                         if (files != null)
                          {
-                             foreach (var item in req)
+                             foreach (var item in files)
                              {
 
                                  try
@@ -475,14 +473,14 @@ namespace VELVAVAN
                                              try
                                              {
 
-                                                 var pytData = rows[0];
-                                                 if (pytData["Status"].ToString().ToLower() != "onaylandı")
+                                                 var docRow = rows[0];
+                                                 if (docRow["Status"].ToString().ToLower() != "onaylandı")
                                                  {
                                                      continue;
                                                  }
-                                                 var compName = pytData["CompanyName"].ToString();
-                                                 var season = pytData["Season"].ToString().Replace("/", " ");
-                                                 var docType = pytData["DocType"].ToString();
+                                                 var compName = docRow["CompanyName"].ToString();
+                                                 var season = docRow["Season"].ToString().Replace("/", " ");
+                                                 var docType = docRow["DocType"].ToString();
                                                  var uniqueId = item.Key.Substring(0, item.Key.Length - 2);
                                                  var destFile = saveDir + "\\" + compName + "\\" + season + "\\" + docType + (item.Key.EndsWith("by") ? "_beyanname" : "_tahakkuk") + "_" + uniqueId;
                                                  if (!IsUnderFolder(saveDir, destFile + ".pdf"))
@@ -534,7 +532,7 @@ namespace VELVAVAN
 
                              if (uploadServer)
                              {
-                                 if (!uploadFiles(tempDir, req.Keys.ToList()))
+                                 if (!uploadFiles(tempDir, files.Keys.ToList()))
                                  {
                                      ParentForm.HideInProgress();
                                      MessageBox.Show("Dosyalar sisteme yüklenemedi. Tekrar deneyiniz.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -563,7 +561,7 @@ namespace VELVAVAN
                 var ticket = ParentForm.Service.CreateTicket();
                 if (ticket != Guid.Empty)
                 {
-                    List<string> sourceFile = new List<string>();
+                    List<string> sourceFiles = new List<string>();
                     List<string> targetFiles = new List<string>();
 
                     foreach (var item in files)
@@ -572,28 +570,28 @@ namespace VELVAVAN
                         var rows = ParentForm.Service.GIBFileList.Select("ID='" + key.Replace("'", "''") + "'");
                         if (rows.Length > 0)
                         {
-                            var pytData = rows[0];
-                            if (pytData["Status"].ToString().ToLower() != "onaylandı")
+                            var docRow = rows[0];
+                            if (docRow["Status"].ToString().ToLower() != "onaylandı")
                             {
                                 continue;
                             }
 
-                            var taxNo = pytData["TaxNo"].ToString();
-                            var compName = pytData["CompanyName"].ToString();
-                            var season = pytData["Season"].ToString().Replace("/", "-");
-                            var docType = pytData["DocType"].ToString();
+                            var taxNo = docRow["TaxNo"].ToString();
+                            var compName = docRow["CompanyName"].ToString();
+                            var season = docRow["Season"].ToString().Replace("/", "-");
+                            var docType = docRow["DocType"].ToString();
 
                             if (!IsUnderFolder(tempDir, tempDir + "\\" + item + ".pdf"))
                             {
                                 continue;
                             }
 
-                            sourceFile.Add(item + ".pdf");
+                            sourceFiles.Add(item + ".pdf");
                             targetFiles.Add(item + "_" + taxNo + "_" + season + "_" + docType + "_" + (item.EndsWith("by") ? "by" : "th") + ".pdf");
                         }
                     }
 
-                    return ParentForm.Service.UploadFiles(ticket, tempDir, sourceFile.ToArray(), targetFiles.ToArray());
+                    return ParentForm.Service.UploadFiles(ticket, tempDir, sourceFiles.ToArray(), targetFiles.ToArray());
                 }
                 return false;
             }
@@ -702,35 +700,35 @@ namespace VELVAVAN
         }
         #endregion
         #region Resizing Events
-        float firstWidth;
+        float lastWidth;
 
-        float firstHeight;
+        float lastHeight;
         private void DocumentPage_SizeChanged(object sender, EventArgs e)
         {
             try
             {
                 // The font autoscale inside InitializeComponent resizes the page before its columns
                 // and baseline exist. Only the header and footer follow the width.
-                if (firstWidth == 0)
+                if (lastWidth == 0)
                 {
                     pageFooter1.Width = this.Width;
                     pageHeader1.Width = this.Width;
                     return;
                 }
                 listTaxPayer.Columns[1].Width = 460;
-                float newX1 = (float)(this.Size.Width) / (float)(firstWidth);
-                float newY1 = (float)(this.Size.Height) / (float)(firstHeight);
+                float newX = this.Size.Width / lastWidth;
+                float newY = this.Size.Height / lastHeight;
 
-                SizeF scale = new SizeF(newX1, newY1); ;
+                SizeF scale = new SizeF(newX, newY);
 
-                firstWidth = this.Size.Width;
-                firstHeight = this.Size.Height;
+                lastWidth = this.Size.Width;
+                lastHeight = this.Size.Height;
 
                 foreach (Control con in this.Controls)
                 {
                     if (con.Name != "pageHeader1" && con.Name != "pageFooter1" && con.Name != "listTaxPayer" && con.Name != "btnExcel" && con.Name != "btnPrint")
                     {
-                        con.Font = new System.Drawing.Font(con.Font.FontFamily, con.Font.Size * ((newX1 + newY1) / 2));
+                        con.Font = new System.Drawing.Font(con.Font.FontFamily, con.Font.Size * ((newX + newY) / 2));
                         con.Scale(scale);
                     }
                 }

@@ -10,8 +10,8 @@ namespace VELVAVAN
     public partial class SettingsPage : UserControl, IPage
     {
         public MainForm ParentForm { get; set; }
-        private float firstWidth = 0;
-        private float firstHeight = 0;
+        private float lastWidth = 0;
+        private float lastHeight = 0;
         private bool isFilePath;
 
         public SettingsPage(MainForm parentForm)
@@ -23,8 +23,8 @@ namespace VELVAVAN
             pageHeader1.ParentForm = ParentForm;
             pageHeader1.CurrentPageName = "AYARLAR";
             pageFooter1.ParentForm = parentForm;
-            firstWidth = this.Size.Width;
-            firstHeight = this.Size.Height;
+            lastWidth = this.Size.Width;
+            lastHeight = this.Size.Height;
         }
 
         /// <summary>
@@ -731,17 +731,17 @@ namespace VELVAVAN
                 // The font autoscale inside InitializeComponent resizes the page before the
                 // constructor reads the baseline; dividing by that zero would scale every control
                 // to infinity. Only the header and footer follow the width.
-                if (firstWidth == 0)
+                if (lastWidth == 0)
                 {
                     pageFooter1.Width = this.Width;
                     pageHeader1.Width = this.Width;
                     return;
                 }
-                float fx = this.Size.Width / firstWidth;
-                float fy = this.Size.Height / firstHeight;
+                float fx = this.Size.Width / lastWidth;
+                float fy = this.Size.Height / lastHeight;
                 SizeF f = new SizeF(fx, fy);
-                firstWidth = this.Size.Width;
-                firstHeight = this.Size.Height;
+                lastWidth = this.Size.Width;
+                lastHeight = this.Size.Height;
 
                 foreach (Control control in this.Controls)
                 {
