@@ -19,22 +19,22 @@ namespace VELVAVAN
         [DllImportAttribute("user32.dll")]
         public static extern bool ReleaseCapture();
 
-        private Font fontPTN57F_11 = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_ExtraBold);
+        private Font statusFont = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_ExtraBold);
 
         public FrmArsivListPopup(EArsivPage parentForm, string mukellef, List<ZipModel> zips)
         {
             InitializeComponent();
             ParentForm = parentForm;
 
-            Font fontPTN57F_10 = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
-            Font fontPTN77F_10 = Helpers.GetFont(9.5f, FontStyle.Regular, Properties.Resources.Dosis_SemiBold);
+            Font lblFont = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
+            Font gridFont = Helpers.GetFont(9.5f, FontStyle.Regular, Properties.Resources.Dosis_SemiBold);
 
 
-            this.lblMukellef.Font = fontPTN57F_10;
+            this.lblMukellef.Font = lblFont;
             this.lblMukellef.Text = mukellef;
 
             GridViewTaxPayer.AutoGenerateColumns = false;
-            GridViewTaxPayer.RowsDefaultCellStyle.Font = fontPTN77F_10;
+            GridViewTaxPayer.RowsDefaultCellStyle.Font = gridFont;
             GridViewTaxPayer.Columns[0].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             GridViewTaxPayer.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
             GridViewTaxPayer.Columns[1].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -73,7 +73,7 @@ namespace VELVAVAN
 
                 DataGridViewCell cell = GridViewTaxPayer.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
-                cell.Style.Font = fontPTN57F_11;
+                cell.Style.Font = statusFont;
 
                 cell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 if (cell.Value.ToString() == "Onaylandı")

@@ -75,15 +75,15 @@ namespace VELVAVAN
             }
 
         }
-        List<MonthModel> mounts { get; set; }
+        List<MonthModel> months { get; set; }
         private void cmbYear_SelectedIndexChanged(object sender, EventArgs e)
         {
             var year = (MonthModel)cmbYear.SelectedItem;
             if (year.value < DateTime.Now.Year)
-                mounts = MonthModel.GetMonths().OrderByDescending(x => x.value).ToList();
+                months = MonthModel.GetMonths().OrderByDescending(x => x.value).ToList();
             else
-                mounts = MonthModel.GetMonths().Where(x => x.value < DateTime.Now.Month).OrderByDescending(x => x.value).ToList();
-            BindingSource bs = new BindingSource(mounts, null);
+                months = MonthModel.GetMonths().Where(x => x.value < DateTime.Now.Month).OrderByDescending(x => x.value).ToList();
+            BindingSource bs = new BindingSource(months, null);
             cmbAy.DataSource = bs;
             cmbAy.DisplayMember = "text";
             cmbAy.ValueMember = "value";
@@ -112,8 +112,8 @@ namespace VELVAVAN
                     // Covers the whole chosen month with both ends at midnight. February 2024
                     // gives 1 to 29 February.
                     var dateBas = new DateTime(year.value, month.value, 1);
-                    var total_mounth_day = DateTime.DaysInMonth(dateBas.Year, dateBas.Month);
-                    var dateSon = new DateTime(year.value, month.value, (int)total_mounth_day);
+                    var daysInMonth = DateTime.DaysInMonth(dateBas.Year, dateBas.Month);
+                    var dateSon = new DateTime(year.value, month.value, daysInMonth);
 
                     // Each taxpayer adds an integer share of 100, so the bar can stop short of
                     // full. With 3 taxpayers each step adds 33 and the last one shows 99; with 7
@@ -243,8 +243,8 @@ namespace VELVAVAN
                 if (month != null)
                 {
                     var dateBas = new DateTime(year.value, month.value, 1);
-                    double total_mounth_day = DateTime.DaysInMonth(dateBas.Year, dateBas.Month);
-                    var dateSon = new DateTime(year.value, month.value, (int)total_mounth_day);
+                    double daysInMonth = DateTime.DaysInMonth(dateBas.Year, dateBas.Month);
+                    var dateSon = new DateTime(year.value, month.value, (int)daysInMonth);
 
                     // Same integer share as the incoming query: 100 / 3 gives 33 per taxpayer,
                     // ending at 99.
@@ -281,7 +281,7 @@ namespace VELVAVAN
                                 ebildirgeSifre = mukellefs[i].ebildirgeSifre,
                                 faturaBas = dateBas,
                                 faturaSon = dateSon,
-                                toplamGün = total_mounth_day
+                                toplamGün = daysInMonth
                             });
                             byte[] jsonUTF8 = Encoding.UTF8.GetBytes(request_json);
                             try

@@ -147,7 +147,7 @@ namespace VELVAVAN
                 ReleaseCapture();
                 // Telling Windows the left button went down on the caption (HT_CAPTION) makes it
                 // run its own move loop, so dragging the top panel moves this borderless form.
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, 0x2, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 

@@ -26,10 +26,9 @@ namespace VELVAVAN
         public FrmLisancePopup()
         {
             InitializeComponent();
-            System.Drawing.Font fontPTN72F_9 = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
-            System.Drawing.Font fontPTN57F_10 = Helpers.GetFont(9, FontStyle.Regular, Properties.Resources.Dosis_Medium);
+            System.Drawing.Font titleFont = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
 
-            this.lblBaslik.Font = fontPTN72F_9;
+            this.lblBaslik.Font = titleFont;
         }
 
         private void FrmLisancePopup_Load(object sender, EventArgs e)

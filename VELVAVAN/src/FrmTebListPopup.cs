@@ -46,7 +46,7 @@ namespace VELVAVAN
             InitializeComponent();
             ParentForm = parentForm;
             this.tebPrmt = tebPrmt;
-            Font productHeaderSubFont = Helpers.GetFont(10, System.Drawing.FontStyle.Regular, Properties.Resources.Dosis_Medium);
+            Font lblFont = Helpers.GetFont(10, System.Drawing.FontStyle.Regular, Properties.Resources.Dosis_Medium);
             Font gridFont = Helpers.GetFont(9.5f, System.Drawing.FontStyle.Regular, Properties.Resources.Dosis_SemiBold);
 
             // This must stay false, and be set before LoadList binds, so that only the seven
@@ -78,7 +78,7 @@ namespace VELVAVAN
             GridViewTaxPayer.Columns[6].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             GridViewTaxPayer.Columns[6].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            lblMukellef.Font = productHeaderSubFont;
+            lblMukellef.Font = lblFont;
             lblMukellef.Text = mukellefName;
             LoadList();
         }

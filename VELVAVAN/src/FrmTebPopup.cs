@@ -21,7 +21,7 @@ namespace VELVAVAN
         int progressValue = 0;
         private List<Mukellef> mukellefs = new List<Mukellef>();
         public Pages.TebligatPage ParentForm { get; set; }
-        string subtitle = "";
+        string statusText = "";
         private ResultModel resultModel { get; set; }
         Security sec = new Security();
 
@@ -30,20 +30,20 @@ namespace VELVAVAN
             try
             {
                 InitializeComponent();
-                var fontStyleDosisLight10 = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
-                var fontStyleDosisLight9 = Helpers.GetFont(9, FontStyle.Regular, Properties.Resources.Dosis_Medium);
+                var fontStyleDosisMedium10 = Helpers.GetFont(10, FontStyle.Regular, Properties.Resources.Dosis_Medium);
+                var fontStyleDosisMedium9 = Helpers.GetFont(9, FontStyle.Regular, Properties.Resources.Dosis_Medium);
                 FillCombo();
                 ParentForm = parentForm;
                 mukellefs = _mukellefs;
-                lblBaslik.Font = fontStyleDosisLight10;
-                lblBasTrh.Font = fontStyleDosisLight9;
-                lblBitTrh.Font = fontStyleDosisLight9;
+                lblBaslik.Font = fontStyleDosisMedium10;
+                lblBasTrh.Font = fontStyleDosisMedium9;
+                lblBitTrh.Font = fontStyleDosisMedium9;
                 // The end date may be at most two months after the start date.
                 // dateBas_ValueChanged keeps this limit when the start date changes.
                 dateSon.MaxDate = dateBas.Value.AddMonths(2);
-                lbl1.Font = fontStyleDosisLight10;
-                lblKurum.Font = fontStyleDosisLight10;
-                cmbKurumTur.Font = fontStyleDosisLight10;
+                lbl1.Font = fontStyleDosisMedium10;
+                lblKurum.Font = fontStyleDosisMedium10;
+                cmbKurumTur.Font = fontStyleDosisMedium10;
                 btnETebSorgu.Font = Helpers.GetFont(9, FontStyle.Regular, Properties.Resources.Dosis_Medium);
             }
             catch (Exception)
@@ -140,23 +140,23 @@ namespace VELVAVAN
                                  bakanlikTurs.Add("VD");
                              }
                          }
-                         // The progress counters and subtitle are shared fields updated from this
+                         // The progress counters and statusText are shared fields updated from this
                          // worker thread, so they show "1/3", "2/3" and so on as each taxpayer
                          // starts.
                          for (int i = 0; i < mukellefs.Count; i++)
                          {
                              status++;
-                             subtitle = status.ToString() + "/" + mukellefs.Count.ToString();
+                             statusText = status.ToString() + "/" + mukellefs.Count.ToString();
                              progressValue = progressValue + artis_miktari;
                              // Shows the current taxpayer and the next one. The last taxpayer has
                              // no next, so an empty name is passed.
                              if (i < mukellefs.Count - 1)
                              {
-                                 ParentForm.ParentForm.SetProgStatusPopup(subtitle, mukellefs[i].Ad, mukellefs[i + 1].Ad, progressValue);
+                                 ParentForm.ParentForm.SetProgStatusPopup(statusText, mukellefs[i].Ad, mukellefs[i + 1].Ad, progressValue);
                              }
                              else
                              {
-                                 ParentForm.ParentForm.SetProgStatusPopup(subtitle, mukellefs[i].Ad, "", progressValue);
+                                 ParentForm.ParentForm.SetProgStatusPopup(statusText, mukellefs[i].Ad, "", progressValue);
                              }
                              // Decrypted values are written back onto the taxpayer. If decryption
                              // throws, the stored value is sent as it is.
@@ -267,17 +267,17 @@ namespace VELVAVAN
         public static string prepFileName(string tempDir, string fKey)
         {
             var vkn = fKey.Split('_')[0];
-            var bkn = fKey.Split('_')[1];
-            var tr1 = fKey.Split('_')[2] + "_" + fKey.Split('_')[3];
-            var hs = fKey.Split('_')[4];
+            var bakanlik = fKey.Split('_')[1];
+            var tarihAraligi = fKey.Split('_')[2] + "_" + fKey.Split('_')[3];
+            var belgeNo = fKey.Split('_')[4];
 
             string filename =
                            tempDir + @"\" +
                            "tebligat_"
                            + vkn + "_"
-                           + hs + "_"
-                           + bkn + "_"
-                           + tr1 + ".pdf";
+                           + belgeNo + "_"
+                           + bakanlik + "_"
+                           + tarihAraligi + ".pdf";
 
             return filename;
         }
