@@ -68,14 +68,14 @@ namespace VELVAVAN.Controls
 			WireAllControls(this);
 		}
 
-		public void WireAllControls(Control cont)
+		public void WireAllControls(Control parent)
 		{
-			foreach (Control conto in cont.Controls)
+			foreach (Control child in parent.Controls)
 			{
-				conto.Click += ctl_Click;
-				if (conto.HasChildren)
+				child.Click += ctl_Click;
+				if (child.HasChildren)
 				{
-					WireAllControls(conto);
+					WireAllControls(child);
 				}
 			}
 		}

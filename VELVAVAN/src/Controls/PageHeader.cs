@@ -74,7 +74,7 @@ namespace VELVAVAN.Controls {
                 // These fonts come from embedded resources and replace the fonts set in the
                 // designer.
                 System.Drawing.Font fontRegular = Helpers.GetFont(11, System.Drawing.FontStyle.Regular, Properties.Resources.Dosis_Medium);
-                System.Drawing.Font fontBold = Helpers.GetFont(11, System.Drawing.FontStyle.Regular, Properties.Resources.PTS55F);
+                System.Drawing.Font fontLabel = Helpers.GetFont(11, System.Drawing.FontStyle.Regular, Properties.Resources.PTS55F);
                 System.Drawing.Font fontlblPath = Helpers.GetFont(10, System.Drawing.FontStyle.Regular, Properties.Resources.PTS55F);
 
                 this.ItemWebPortal.Font = fontRegular;
@@ -95,11 +95,11 @@ namespace VELVAVAN.Controls {
                 this.btn_close.FlatAppearance.BorderSize = 0;
                 this.btn_close.FlatAppearance.BorderColor = Color.FromArgb(0, 255, 255, 255);
 
-                this.lblPayer.Font = fontBold;
-                this.lblEArsiv.Font = fontBold;
-                this.lblBeyanname.Font = fontBold;
-                this.lblSgk.Font = fontBold;
-                this.lblETebligat.Font = fontBold;
+                this.lblPayer.Font = fontLabel;
+                this.lblEArsiv.Font = fontLabel;
+                this.lblBeyanname.Font = fontLabel;
+                this.lblSgk.Font = fontLabel;
+                this.lblETebligat.Font = fontLabel;
 
                 this.lblPath1.Font = fontlblPath;
                 this.lblPath2.Font = fontlblPath;
@@ -185,11 +185,11 @@ namespace VELVAVAN.Controls {
 
         private void fltPanelWeb_MouseHover(object sender, EventArgs e) {
             try {
-                Evrofen.Net.Windows.Controls.FlatStyleButton C = (Evrofen.Net.Windows.Controls.FlatStyleButton)sender;
+                Evrofen.Net.Windows.Controls.FlatStyleButton button = (Evrofen.Net.Windows.Controls.FlatStyleButton)sender;
                 // (0, Height) is the button's bottom-left corner, so the menu opens directly under
                 // the button.
-                Point loc = new Point(0, C.Height);
-                loc = C.PointToScreen(loc);
+                Point loc = new Point(0, button.Height);
+                loc = button.PointToScreen(loc);
                 contextMenuStrip1.Show(loc);
             } catch (Exception) {
             }
