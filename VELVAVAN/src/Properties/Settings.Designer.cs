@@ -340,7 +340,7 @@ namespace VELVAVAN.Properties
             get { return (int)this["DownloadTime"]; }
         }
 
-        // The service's address; a run or a test points it at the stand-in.
+        // The address of the maker's desktop service, read from VELVAVAN.exe.config.
         [ApplicationScopedSetting]
         [DebuggerNonUserCode]
         [DefaultSettingValue("https://desktopservice.example")]
