@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
@@ -104,11 +102,7 @@ namespace VELVAVAN.Tests
         [Fact]
         public async Task SignInWithNothingListeningIsServerNotFound()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Settings.Default["ServiceUrl"] = "http://127.0.0.1:" + port;
+            Settings.Default["ServiceUrl"] = StandIn.FreeUrl();
             Services service = new Services();
             Assert.Equal(ServiceStatus.ServerNotFound, await Callback<ServiceStatus>(cb => service.CheckLogin("ali", "pw", cb)));
         }

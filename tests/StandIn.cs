@@ -17,11 +17,7 @@ namespace VELVAVAN.Tests
 
         public StandIn(string dataJson)
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port;
+            Url = FreeUrl();
             UploadDir = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(UploadDir);
             server = new Server(Url + "/", dataJson, UploadDir);
@@ -29,6 +25,16 @@ namespace VELVAVAN.Tests
         }
 
         public string Url { get; }
+
+        /// <summary>The address of a loopback port that nothing listens on.</summary>
+        public static string FreeUrl()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "http://127.0.0.1:" + port;
+        }
 
         public string UploadDir { get; }
 
@@ -53,10 +59,7 @@ namespace VELVAVAN.Tests
         public static IDisposable Unreadable()
         {
             var listener = new HttpListener();
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            string url = FreeUrl();
             listener.Prefixes.Add(url + "/");
             listener.Start();
             byte[] answer = Encoding.UTF8.GetBytes("{\"Result\":true,\"Message\":\"Tamam\",\"Data\":\"bozuk\"}");

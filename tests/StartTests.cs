@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Evrofen.Net.Windows.Controls;
 using Newtonsoft.Json.Linq;
@@ -179,10 +178,7 @@ namespace VELVAVAN.Tests
         [Fact]
         public void ANewerVersionAcceptedIsDownloadedFromTheServicesLink()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string site = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            string site = StandIn.FreeUrl() + "/";
             string asked = null;
             using (HttpListener download = new HttpListener())
             {
